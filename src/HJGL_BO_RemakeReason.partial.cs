@@ -1,0 +1,6 @@
+namespace Model
+{
+    public partial class HJGL_BO_RemakeReason
+    {
+    }
+}
