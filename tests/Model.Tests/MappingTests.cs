@@ -1,0 +1,54 @@
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Linq;
+using Model;
+using Xunit;
+
+public class MappingTests
+{
+	[Fact]
+	public void SGGLDB_maps_every_table_with_its_members_associations_and_reports()
+	{
+		var model = new AttributeMappingSource().GetModel(typeof(SGGLDB));
+		var tableTypes = typeof(SGGLDB).GetProperties()
+			.Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(Table<>))
+			.Select(p => p.PropertyType.GetGenericArguments()[0]).ToList();
+		Assert.Equal(222, tableTypes.Count);
+		foreach (var type in tableTypes)
+		{
+			var table = model.GetTable(type);
+			Assert.False(string.IsNullOrEmpty(table.TableName), type.Name);
+			Assert.NotEmpty(table.RowType.PersistentDataMembers);
+			foreach (var association in table.RowType.Associations)
+			{
+				Assert.NotEmpty(association.ThisKey);
+				Assert.Equal(association.ThisKey.Count, association.OtherKey.Count);
+			}
+		}
+		var reports = model.GetFunctions().ToList();
+		Assert.Equal(6, reports.Count);
+		Assert.All(reports, f => Assert.NotEmpty(f.ResultRowTypes.Single().PersistentDataMembers));
+	}
+
+	[Fact]
+	public void Setting_a_reference_keeps_the_other_side_and_the_key_in_step()
+	{
+		var role = new Sys_Role { RoleId = "R1" };
+		var user = new Sys_User { UserId = "U1" };
+		user.Sys_Role = role;
+		Assert.Contains(user, role.Sys_User);
+		Assert.Equal("R1", user.RoleId);
+		role.Sys_User.Remove(user);
+		Assert.Null(user.Sys_Role);
+		Assert.Null(user.RoleId);
+
+		var pipeline = new HJGL_PW_IsoInfo { ISO_ID = "I1" };
+		var joint = new HJGL_PW_JointInfo { JOT_ID = "J1" };
+		pipeline.HJGL_PW_JointInfo.Add(joint);
+		Assert.Same(pipeline, joint.HJGL_PW_IsoInfo);
+		Assert.Equal("I1", joint.ISO_ID);
+		joint.HJGL_PW_IsoInfo = null;
+		Assert.DoesNotContain(joint, pipeline.HJGL_PW_JointInfo);
+		Assert.Null(joint.ISO_ID);
+	}
+}
