@@ -1,0 +1,3197 @@
+-- The schema of SGGLDB on the replacement host: MariaDB with sql_mode MSSQL, in the database dbo,
+-- so that LINQ to SQL's [dbo].[X] resolves. One table for each mapped table class, with the columns,
+-- types and primary keys its mapping gives (NVarChar(MAX) and NText as LONGTEXT, Image as LONGBLOB,
+-- Money as DECIMAL(19,4), UniqueIdentifier as CHAR(36), Bit as TINYINT(1), IDENTITY as
+-- AUTO_INCREMENT), then the views of the View classes and the report procedures.
+-- Loaded by db/setup.sh into a fresh dbo.
+SET SESSION sql_mode = 'MSSQL';
+SET SESSION innodb_strict_mode = OFF;
+
+CREATE TABLE [Attach_Image] (
+	[attach_image_id] VARCHAR(50) NOT NULL,
+	[image_series] VARCHAR(20),
+	[file_name] VARCHAR(50),
+	[file_size] DOUBLE,
+	[file_type] VARCHAR(10),
+	[created_date] DATETIME(3),
+	[created_by] VARCHAR(50),
+	[series_desc] VARCHAR(500),
+	[file_path] VARCHAR(500),
+	[series_timestamp] VARCHAR(20),
+	PRIMARY KEY ([attach_image_id])
+);
+
+CREATE TABLE [AttachFile] (
+	[AttachFileId] VARCHAR(50) NOT NULL,
+	[ToKeyId] VARCHAR(50),
+	[AttachSource] LONGTEXT,
+	[AttachUrl] VARCHAR(1000),
+	[MenuId] VARCHAR(50),
+	PRIMARY KEY ([AttachFileId])
+);
+
+CREATE TABLE [AudiFlow] (
+	[AudiFlowId] VARCHAR(50) NOT NULL,
+	[AudiFlowStep] INT NOT NULL,
+	[FlowModule] VARCHAR(50) NOT NULL,
+	[AuditFlowName] VARCHAR(20),
+	[NextAuditFlow] VARCHAR(30),
+	[RoleId] VARCHAR(500),
+	[IsFlowEnd] TINYINT(1),
+	PRIMARY KEY ([AudiFlowId])
+);
+
+CREATE TABLE [AuditFlowApprove] (
+	[AuditFlowApproveId] VARCHAR(50) NOT NULL,
+	[ToKey] VARCHAR(50),
+	[MenuId] VARCHAR(50),
+	[HandleUser] VARCHAR(50),
+	[HandleDate] DATETIME(3),
+	[MyOpinions] VARCHAR(500),
+	[IsAgree] TINYINT(1),
+	[HandleStep] INT,
+	PRIMARY KEY ([AuditFlowApproveId])
+);
+
+CREATE TABLE [Base_Depart] (
+	[DepartId] VARCHAR(50) NOT NULL,
+	[DepartCode] VARCHAR(10),
+	[DepartName] VARCHAR(20),
+	[DepartHead] VARCHAR(20),
+	[Remark] VARCHAR(150),
+	PRIMARY KEY ([DepartId])
+);
+
+CREATE TABLE [Base_Module] (
+	[module_id] VARCHAR(50) NOT NULL,
+	[module_type] TINYINT UNSIGNED NOT NULL,
+	[module_name] VARCHAR(50) NOT NULL,
+	[is_show] TINYINT(1) NOT NULL,
+	PRIMARY KEY ([module_id])
+);
+
+CREATE TABLE [Base_Organization] (
+	[OrganizationId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[UnitId] VARCHAR(50),
+	[Post] VARCHAR(20),
+	[CardNo] VARCHAR(20),
+	[PersonName] VARCHAR(20),
+	[CellPhone] VARCHAR(15),
+	[Telephone] VARCHAR(50),
+	[Email] VARCHAR(50),
+	PRIMARY KEY ([OrganizationId])
+);
+
+CREATE TABLE [Base_PrintFileCode] (
+	[PrintFileCodeId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[FileCode] VARCHAR(50),
+	PRIMARY KEY ([PrintFileCodeId])
+);
+
+CREATE TABLE [Base_Project] (
+	[ProjectId] VARCHAR(50) NOT NULL,
+	[ProjectCode] VARCHAR(20),
+	[ProjectName] VARCHAR(100),
+	[ShortName] VARCHAR(30),
+	[StartDate] DATETIME(3),
+	[EndDate] DATETIME(3),
+	[ProjectPrincipal] VARCHAR(20),
+	[ProjectManager] VARCHAR(20),
+	[TechnicalPrincipal] VARCHAR(20),
+	[SecurePrincipal] VARCHAR(20),
+	[Remark] VARCHAR(300),
+	[WatchUnit] VARCHAR(50),
+	[SubUnit] VARCHAR(100),
+	[IsClosed] TINYINT(1),
+	[PowerIsExtracted] TINYINT(1),
+	[TestEngineeringCode] VARCHAR(50),
+	[CreateManId] VARCHAR(50),
+	[ProjectSoft] CHAR(1),
+	[CheckUnitId] VARCHAR(50),
+	[TestStandardId] VARCHAR(50),
+	[EquipmentName] VARCHAR(50),
+	[TagNum] VARCHAR(20),
+	[ProductNum] VARCHAR(30),
+	[BodyMaterial] VARCHAR(50),
+	PRIMARY KEY ([ProjectId])
+);
+
+CREATE TABLE [Base_TeamGroup] (
+	[TeamGroupId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[UnitId] VARCHAR(50),
+	[TeamGroupCode] VARCHAR(50),
+	[TeamGroupName] VARCHAR(50),
+	[Area] VARCHAR(50),
+	[Remark] VARCHAR(500),
+	PRIMARY KEY ([TeamGroupId])
+);
+
+CREATE TABLE [Base_Unit] (
+	[UnitId] VARCHAR(50) NOT NULL,
+	[UnitCode] VARCHAR(20),
+	[UnitName] VARCHAR(50),
+	[ProjectRange] VARCHAR(500),
+	[Corporate] VARCHAR(20),
+	[Address] VARCHAR(50),
+	[Telephone] VARCHAR(150),
+	[Fax] VARCHAR(20),
+	[IsMain] TINYINT(1),
+	[IsSubUnit] TINYINT(1),
+	PRIMARY KEY ([UnitId])
+);
+
+CREATE TABLE [ButtonToMenu] (
+	[ButtonToMenuId] VARCHAR(50) NOT NULL,
+	[MenuId] VARCHAR(50) NOT NULL,
+	[ButtonName] VARCHAR(10) NOT NULL,
+	[SortIndex] INT,
+	PRIMARY KEY ([ButtonToMenuId])
+);
+
+CREATE TABLE [Common_ConstructionStandardIdentify] (
+	[ConstructionStandardIdentifyCode] VARCHAR(30) NOT NULL,
+	[VersionNumber] VARCHAR(10),
+	[ProjectId] VARCHAR(50),
+	[IdentifyPerson] VARCHAR(50),
+	[IdentifyDate] DATETIME(3),
+	[State] CHAR(1),
+	[Remark] VARCHAR(150),
+	[Type] CHAR(1),
+	PRIMARY KEY ([ConstructionStandardIdentifyCode])
+);
+
+CREATE TABLE [Common_ConstructionStandardList] (
+	[StandardId] VARCHAR(50) NOT NULL,
+	[StandardCode] INT NOT NULL,
+	[StandardGrade] CHAR(12),
+	[StandardNo] VARCHAR(25),
+	[StandardName] VARCHAR(200),
+	[AttachUrl] VARCHAR(200),
+	[IsSelected1] TINYINT(1),
+	[IsSelected2] TINYINT(1),
+	[IsSelected3] TINYINT(1),
+	[IsSelected4] TINYINT(1),
+	[IsSelected5] TINYINT(1),
+	[IsSelected6] TINYINT(1),
+	[IsSelected7] TINYINT(1),
+	[IsSelected8] TINYINT(1),
+	[IsSelected9] TINYINT(1),
+	[IsSelected10] TINYINT(1),
+	[IsSelected11] TINYINT(1),
+	[IsSelected12] TINYINT(1),
+	[IsSelected13] TINYINT(1),
+	[IsSelected14] TINYINT(1),
+	[IsSelected15] TINYINT(1),
+	[IsSelected16] TINYINT(1),
+	[IsSelected17] TINYINT(1),
+	[IsSelected18] TINYINT(1),
+	[IsSelected19] TINYINT(1),
+	[IsSelected20] TINYINT(1),
+	[IsSelected21] TINYINT(1),
+	[IsSelected22] TINYINT(1),
+	[IsSelected23] TINYINT(1),
+	[IsSelected90] TINYINT(1),
+	[IsModel] CHAR(1),
+	[Type] CHAR(1),
+	PRIMARY KEY ([StandardId])
+);
+
+CREATE TABLE [Common_ConstructionStandardSelectedItem] (
+	[ConstructionStandardSelectedItemId] VARCHAR(50) NOT NULL,
+	[ConstructionStandardIdentifyCode] VARCHAR(30),
+	[StandardId] VARCHAR(50),
+	PRIMARY KEY ([ConstructionStandardSelectedItemId])
+);
+
+CREATE TABLE [Common_FileManage] (
+	[FileId] INT NOT NULL AUTO_INCREMENT,
+	[FileCode] VARCHAR(50),
+	[FileName] VARCHAR(100),
+	[FileSize] VARCHAR(50),
+	[FileType] VARCHAR(50),
+	[FileContent] LONGBLOB,
+	[BigType] VARCHAR(50),
+	[SmallType] VARCHAR(50),
+	[FileCreate] VARCHAR(50),
+	[FileDate] DATETIME(3),
+	PRIMARY KEY ([FileId])
+);
+
+CREATE TABLE [Common_FileManageType] (
+	[FileCode] VARCHAR(50) NOT NULL,
+	[FileType] VARCHAR(50),
+	[SortIndex] INT,
+	PRIMARY KEY ([FileCode])
+);
+
+CREATE TABLE [Common_LawRegulation] (
+	[LawRegulationId] VARCHAR(50) NOT NULL,
+	[LawRegulationCode] INT NOT NULL,
+	[LawRegulationName] VARCHAR(80),
+	[ApproveDate] DATETIME(3),
+	[AffectiveDate] DATETIME(3),
+	[AttachUrl] VARCHAR(100),
+	[AttentionItem] LONGTEXT,
+	[Remark] VARCHAR(500),
+	[IsModel] CHAR(1),
+	[LawRegulationGrade] CHAR(1),
+	[Type] CHAR(1),
+	[RevisionDate] DATETIME(3),
+	[ImplementationDate] DATETIME(3),
+	PRIMARY KEY ([LawRegulationId])
+);
+
+CREATE TABLE [Common_LawRegulationIdentify] (
+	[LawRegulationIdentifyCode] VARCHAR(50) NOT NULL,
+	[VersionNumber] VARCHAR(10),
+	[ProjectId] VARCHAR(50),
+	[IdentifyPerson] VARCHAR(50),
+	[IdentifyDate] DATETIME(3),
+	[ManagerContent] LONGTEXT,
+	[IdentifyConclude] LONGTEXT,
+	[State] CHAR(1),
+	[GroupMember] VARCHAR(150),
+	[Remark] VARCHAR(150),
+	[Type] CHAR(1),
+	PRIMARY KEY ([LawRegulationIdentifyCode])
+);
+
+CREATE TABLE [Common_LawRegulationSelectedItem] (
+	[LawRegulationSelectedItemId] VARCHAR(50) NOT NULL,
+	[LawRegulationIdentifyCode] VARCHAR(50),
+	[LawRegulationGrade] CHAR(1),
+	[FitPerfomance] VARCHAR(100),
+	[LawRegulationId] VARCHAR(50),
+	PRIMARY KEY ([LawRegulationSelectedItemId])
+);
+
+CREATE TABLE [Common_Notice] (
+	[NoticeId] VARCHAR(50) NOT NULL,
+	[NoticeCode] VARCHAR(30) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[NoticeTitle] VARCHAR(50),
+	[MainContent] VARCHAR(800),
+	[ClearUpMan] VARCHAR(50),
+	[CompileDate] DATETIME(3),
+	[IsRelease] TINYINT(1),
+	[State] CHAR(1),
+	[FileContent] LONGBLOB,
+	[AttachUrl] VARCHAR(150),
+	[SystemId] VARCHAR(50),
+	[AccessSystemId] VARCHAR(800),
+	[AccessProjectId] VARCHAR(800),
+	[AccessSystemText] VARCHAR(800),
+	[AccessProjectText] VARCHAR(800),
+	[Flag] CHAR(1),
+	PRIMARY KEY ([NoticeId])
+);
+
+CREATE TABLE [Common_NoticeSign] (
+	[NoticeSignId] VARCHAR(50) NOT NULL,
+	[NoticeId] VARCHAR(50),
+	[SignMan] VARCHAR(50),
+	[SinaDate] DATETIME(3),
+	[SignIdea] VARCHAR(100),
+	[IsAgree] TINYINT(1),
+	[SignStep] CHAR(1),
+	PRIMARY KEY ([NoticeSignId])
+);
+
+CREATE TABLE [Common_ReportServer] (
+	[ReportId] CHAR(3) NOT NULL,
+	[TabContent] LONGTEXT,
+	[ReportName] VARCHAR(100),
+	[InitTabContent] LONGTEXT,
+	[projectId] VARCHAR(50) NOT NULL,
+	PRIMARY KEY ([ReportId], [projectId])
+);
+
+CREATE TABLE [HJGL_Base_HotProcessCard] (
+	[HpcId] VARCHAR(50) NOT NULL,
+	[shejiwj] VARCHAR(100),
+	[guandaocz] VARCHAR(100),
+	[guandaogg] VARCHAR(100),
+	[jietouxs] VARCHAR(100),
+	[yijuhanpin] VARCHAR(100),
+	[kzxtxh] VARCHAR(50),
+	[jiareqixh] VARCHAR(100),
+	[cewenyq] VARCHAR(100),
+	[buchangdx] VARCHAR(100),
+	[jiaredaigd] VARCHAR(100),
+	[bwkuandu] VARCHAR(100),
+	[bwcailao] VARCHAR(100),
+	[bwdianshu] VARCHAR(100),
+	[cewendianshc] VARCHAR(2000),
+	[hanhouchl] VARCHAR(50),
+	[jiaresd] VARCHAR(100),
+	[bwwendu] VARCHAR(100),
+	[bwshijian] VARCHAR(100),
+	[lenquesd] VARCHAR(100),
+	[ewailq] VARCHAR(100),
+	[lilunhanhou] VARCHAR(2000),
+	[qishuyq] VARCHAR(100),
+	[qitashc] VARCHAR(100),
+	PRIMARY KEY ([HpcId])
+);
+
+CREATE TABLE [HJGL_BO_Batch] (
+	[BatchId] VARCHAR(50) NOT NULL,
+	[BatchCode] VARCHAR(100),
+	[ProjectId] VARCHAR(50),
+	[BatchCondition] VARCHAR(50),
+	[InstallationId] VARCHAR(50),
+	[ISO_ID] VARCHAR(50),
+	[TestPackage] VARCHAR(50),
+	[ISC_ID] VARCHAR(50),
+	[ExecStandardId] VARCHAR(50),
+	[SER_ID] VARCHAR(50),
+	[STE_ID] VARCHAR(50),
+	[JOTY_ID] VARCHAR(50),
+	[NDTR_ID] VARCHAR(50),
+	[WED_ID] VARCHAR(50),
+	[IsSpecial] TINYINT(1),
+	[BatchIsClosed] TINYINT(1),
+	[BatchStartDate] DATETIME(3),
+	[BatchCloseDate] DATETIME(3),
+	[SubmitAskDate] DATETIME(3),
+	[AskCompleteDate] DATETIME(3),
+	[IsPrint] TINYINT(1),
+	[IsPrintRTTestingResult] TINYINT(1),
+	[ReportFeedback] DATETIME(3),
+	PRIMARY KEY ([BatchId])
+);
+
+CREATE TABLE [HJGL_BO_BatchDetail] (
+	[BatchDetailId] VARCHAR(50) NOT NULL,
+	[BatchId] VARCHAR(50),
+	[ISO_ID] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[NDT] VARCHAR(300),
+	[PointType] CHAR(10),
+	[PointDate] DATETIME(3),
+	[ConfirmDate] DATETIME(3),
+	[CheckAddress] VARCHAR(50),
+	[IsVI] TINYINT(1),
+	[Checker] VARCHAR(50),
+	[Remark] VARCHAR(200),
+	[ToRepairId] VARCHAR(50),
+	[VICheckDate] DATETIME(3),
+	[ReportFeedback] DATETIME(3),
+	PRIMARY KEY ([BatchDetailId])
+);
+
+CREATE TABLE [HJGL_BO_Device] (
+	[Device_ID] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50) NOT NULL,
+	[Device_Code] VARCHAR(50) NOT NULL,
+	[Device_Name] VARCHAR(50) NOT NULL,
+	[Device_Def] VARCHAR(100),
+	PRIMARY KEY ([Device_ID])
+);
+
+CREATE TABLE [HJGL_BO_PreWeldReportMain] (
+	[PreWeldReportId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[JOT_WeldDate] DATETIME(3),
+	[JOT_CellWelderID] VARCHAR(50),
+	[JOT_FloorWelderID] VARCHAR(50),
+	[WLO_CodeID] VARCHAR(50),
+	[JOT_JointAttribute] VARCHAR(50),
+	[JOT_Location] VARCHAR(50),
+	[JOT_Size] DECIMAL(9,2),
+	[JOT_Dia] DECIMAL(9,2),
+	[JOT_Sch] DECIMAL(9,2),
+	[WME_ID] VARCHAR(50),
+	[JOT_WeldMat] VARCHAR(50),
+	[JOT_WeldSilk] VARCHAR(50),
+	[JOT_Remark] VARCHAR(100),
+	[AttachUrl] VARCHAR(500),
+	[WelderHardMan] VARCHAR(50),
+	[AuditMan] VARCHAR(50),
+	[AuditDate] DATETIME(3),
+	PRIMARY KEY ([PreWeldReportId])
+);
+
+CREATE TABLE [HJGL_BO_QualityRating] (
+	[QualityRatingId] VARCHAR(50) NOT NULL,
+	[CH_TrustItemID] VARCHAR(50),
+	[ISO_ID] VARCHAR(50),
+	[Remake] TINYINT(1),
+	[JOT_ID] VARCHAR(50),
+	[FilmNum] VARCHAR(50),
+	[RepairTag] VARCHAR(50),
+	[Cack] TINYINT(1),
+	[NotFusion] TINYINT(1),
+	[NotPenetration] TINYINT(1),
+	[StripDefects] TINYINT(1),
+	[CircularDefects] TINYINT(1),
+	[DeepHoleDefects] TINYINT(1),
+	[RootsConcave] TINYINT(1),
+	[RootsBiteEdge] TINYINT(1),
+	[PseudoDefects] TINYINT(1),
+	[DefectLength] VARCHAR(50),
+	[DefectResult] CHAR(10),
+	[SignMan] VARCHAR(50),
+	[SignDate] DATETIME(3),
+	[Remark] VARCHAR(500),
+	[RemakeResult] VARCHAR(100),
+	[DetectLength] DECIMAL(18,2),
+	[PeakAmplitude] VARCHAR(50),
+	[DefectLocation] VARCHAR(50),
+	[DepthDefect] DECIMAL(18,2),
+	[IndicatingLength] DECIMAL(18,2),
+	[DefectHeight] DECIMAL(18,2),
+	[DefectsHighSide] DECIMAL(18,2),
+	[DefectSize] DECIMAL(18,2),
+	[DefectNature] VARCHAR(50),
+	[IsPass] VARCHAR(10),
+	[DefectRation] VARCHAR(50),
+	[RMaterial] TINYINT(1),
+	PRIMARY KEY ([QualityRatingId])
+);
+
+CREATE TABLE [HJGL_BO_QualityRatingRepair] (
+	[QualityRatingRepairId] VARCHAR(50) NOT NULL,
+	[CH_RepairItemId] VARCHAR(50),
+	[ISO_ID] VARCHAR(50),
+	[Remake] TINYINT(1),
+	[RemakeResult] VARCHAR(100),
+	[JOT_ID] VARCHAR(50),
+	[FilmNum] VARCHAR(50),
+	[RepairTag] VARCHAR(50),
+	[Cack] TINYINT(1),
+	[NotFusion] TINYINT(1),
+	[NotPenetration] TINYINT(1),
+	[StripDefects] TINYINT(1),
+	[CircularDefects] TINYINT(1),
+	[DeepHoleDefects] TINYINT(1),
+	[RootsConcave] TINYINT(1),
+	[RootsBiteEdge] TINYINT(1),
+	[PseudoDefects] TINYINT(1),
+	[DefectLength] VARCHAR(50),
+	[DefectResult] CHAR(10),
+	[SignMan] VARCHAR(50),
+	[SignDate] DATETIME(3),
+	[Remark] VARCHAR(500),
+	[DetectLength] DECIMAL(18,2),
+	[PeakAmplitude] VARCHAR(50),
+	[DefectLocation] VARCHAR(50),
+	[DepthDefect] DECIMAL(18,2),
+	[IndicatingLength] DECIMAL(18,2),
+	[DefectHeight] DECIMAL(18,2),
+	[DefectsHighSide] DECIMAL(18,2),
+	[DefectSize] DECIMAL(18,2),
+	[DefectNature] VARCHAR(50),
+	[IsPass] VARCHAR(50),
+	[DefectRation] VARCHAR(50),
+	[RMaterial] TINYINT(1),
+	PRIMARY KEY ([QualityRatingRepairId])
+);
+
+CREATE TABLE [HJGL_BO_RemakeReason] (
+	[RemakeId] VARCHAR(50) NOT NULL,
+	[QualityRatingId] VARCHAR(50),
+	[CheckMan] VARCHAR(50),
+	[TypeNum_Error] TINYINT(1),
+	[TypeNum_Defect] TINYINT(1),
+	[TypeNum_Position] TINYINT(1),
+	[TypeNum_Displacement] TINYINT(1),
+	[ImageQualityMeter_Error] TINYINT(1),
+	[ImageQualityMeter_Defect] TINYINT(1),
+	[RayField_Tilt] TINYINT(1),
+	[RayField_Whitehead] TINYINT(1),
+	[RayField_FocalLengthSmall] TINYINT(1),
+	[Blackness_TooHigh] TINYINT(1),
+	[Blackness_TooLow] TINYINT(1),
+	[EllipticalOpening_TooMuch] TINYINT(1),
+	[EllipticalOpening_TooSmall] TINYINT(1),
+	[NegativeOffset] TINYINT(1),
+	[Ghosting] TINYINT(1),
+	[LocationIsNot] TINYINT(1),
+	[PseudoDefects_Obstacles] TINYINT(1),
+	[PseudoDefects_Mark] TINYINT(1),
+	[BackScattering] TINYINT(1),
+	[FilmSensitizingScreen] TINYINT(1),
+	[WashPiece] TINYINT(1),
+	PRIMARY KEY ([RemakeId])
+);
+
+CREATE TABLE [HJGL_BO_RepairNotice] (
+	[RepairNoticeId] VARCHAR(50) NOT NULL,
+	[CH_TrustItemID] VARCHAR(50),
+	[ISO_ID] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[FilmNum] VARCHAR(50),
+	[RepairTag] VARCHAR(50),
+	[States] CHAR(1),
+	[FeedbackMan] VARCHAR(50),
+	[FeedbackDate] DATETIME(3),
+	[DefectNature] VARCHAR(50),
+	[ToKTJotId] VARCHAR(1000),
+	PRIMARY KEY ([RepairNoticeId])
+);
+
+CREATE TABLE [HJGL_BO_WeldReportMain] (
+	[DReportID] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50) NOT NULL,
+	[InstallationId] VARCHAR(50),
+	[BSU_ID] VARCHAR(50),
+	[JOT_WeldDate] DATETIME(3) NOT NULL,
+	[JOT_DailyReportNo] VARCHAR(50) NOT NULL,
+	[CHT_Tabler] VARCHAR(50),
+	[CHT_TableDate] DATETIME(3),
+	[JOT_Remark] VARCHAR(100),
+	PRIMARY KEY ([DReportID])
+);
+
+CREATE TABLE [HJGL_BS_Component] (
+	[COM_ID] VARCHAR(50) NOT NULL,
+	[COM_Code] VARCHAR(20) NOT NULL,
+	[COM_Name] VARCHAR(50) NOT NULL,
+	[COM_Remark] VARCHAR(100),
+	PRIMARY KEY ([COM_ID])
+);
+
+CREATE TABLE [HJGL_BS_Equipment] (
+	[EquipmentId] VARCHAR(50) NOT NULL,
+	[EquipmentCode] VARCHAR(50),
+	[EquipmentName] VARCHAR(50) NOT NULL,
+	[Remarks] VARCHAR(500),
+	[FocalSize] VARCHAR(50),
+	[FilmModel] VARCHAR(50),
+	[IntensifyingWay] VARCHAR(50),
+	[LineEnergy] VARCHAR(50),
+	PRIMARY KEY ([EquipmentId])
+);
+
+CREATE TABLE [HJGL_BS_ExecStandard] (
+	[ExecStandardId] VARCHAR(50) NOT NULL,
+	[ExecStandardName] VARCHAR(50),
+	[Def] VARCHAR(500),
+	PRIMARY KEY ([ExecStandardId])
+);
+
+CREATE TABLE [HJGL_BS_IsoClass] (
+	[ISC_ID] VARCHAR(50) NOT NULL,
+	[ISC_IsoCode] VARCHAR(20) NOT NULL,
+	[ISC_IsoClass] VARCHAR(50),
+	[ISC_IsoName] VARCHAR(50),
+	[ISC_Remark] VARCHAR(100),
+	PRIMARY KEY ([ISC_ID])
+);
+
+CREATE TABLE [HJGL_BS_JointType] (
+	[JOTY_ID] VARCHAR(50) NOT NULL,
+	[JOTY_Code] VARCHAR(20) NOT NULL,
+	[JOTY_Name] VARCHAR(50) NOT NULL,
+	[JOTY_Group] CHAR(1),
+	[JOTY_Remark] VARCHAR(100),
+	[ProjectSoft] VARCHAR(5),
+	[JOYT_ShortName] VARCHAR(10),
+	PRIMARY KEY ([JOTY_ID])
+);
+
+CREATE TABLE [HJGL_BS_MaterialClass] (
+	[MaterialClassId] VARCHAR(50) NOT NULL,
+	[MaterialClassCode] VARCHAR(50),
+	[MaterialClass] VARCHAR(50),
+	[Remark] VARCHAR(500),
+	PRIMARY KEY ([MaterialClassId])
+);
+
+CREATE TABLE [HJGL_BS_MaterialCompare] (
+	[MaterialCompareId] VARCHAR(50) NOT NULL,
+	[STE_ID] VARCHAR(50),
+	[WME_ID] VARCHAR(50),
+	[WMT_ID1] VARCHAR(50),
+	[WMT_ID2] VARCHAR(50),
+	[Remark] VARCHAR(300),
+	PRIMARY KEY ([MaterialCompareId])
+);
+
+CREATE TABLE [HJGL_BS_MaterialGroup] (
+	[MaterialGroupId] VARCHAR(50) NOT NULL,
+	[MaterialGroupCode] VARCHAR(50),
+	[MaterialGroup] VARCHAR(50),
+	[Remark] VARCHAR(500),
+	[MaterialClassId] VARCHAR(50),
+	PRIMARY KEY ([MaterialGroupId])
+);
+
+CREATE TABLE [HJGL_BS_MaterialStandard] (
+	[MaterialStandardId] VARCHAR(50) NOT NULL,
+	[MaterialStandardCode] VARCHAR(50),
+	[MaterialStandardName] VARCHAR(50),
+	[Remark] VARCHAR(500),
+	PRIMARY KEY ([MaterialStandardId])
+);
+
+CREATE TABLE [HJGL_BS_NDTRate] (
+	[NDTR_ID] VARCHAR(50) NOT NULL,
+	[NDTR_Code] VARCHAR(20) NOT NULL,
+	[NDTR_Name] VARCHAR(50) NOT NULL,
+	[NDTR_Rate] INT,
+	[NDTR_Remark] VARCHAR(100),
+	PRIMARY KEY ([NDTR_ID])
+);
+
+CREATE TABLE [HJGL_BS_NDTType] (
+	[NDT_ID] VARCHAR(50) NOT NULL,
+	[NDT_Code] VARCHAR(20) NOT NULL,
+	[NDT_Name] VARCHAR(50) NOT NULL,
+	[SysType] VARCHAR(50),
+	[NDT_Description] VARCHAR(50),
+	[NDT_SecuritySpace] DECIMAL(18,4),
+	[NDT_Harm] VARCHAR(100),
+	[NDT_Remark] VARCHAR(100),
+	[ProjectSoft] VARCHAR(5),
+	PRIMARY KEY ([NDT_ID])
+);
+
+CREATE TABLE [HJGL_BS_SchTab] (
+	[BST_ID] VARCHAR(50) NOT NULL,
+	[BST_Code] VARCHAR(50),
+	[BST_Dia] DECIMAL(18,4),
+	[BST_DN] VARCHAR(20),
+	[BST_Inch] DECIMAL(18,4),
+	[BST_Sch5s] DECIMAL(18,4),
+	[BST_Sch10s] DECIMAL(18,4),
+	[BST_Sch10] DECIMAL(18,4),
+	[BST_Sch20] DECIMAL(18,4),
+	[BST_Sch30] DECIMAL(18,4),
+	[BST_Sch40s] DECIMAL(18,4),
+	[BST_STD] DECIMAL(18,4),
+	[BST_Sch40] DECIMAL(18,4),
+	[BST_Sch60] DECIMAL(18,4),
+	[BST_Sch80s] DECIMAL(18,4),
+	[BST_XS] DECIMAL(18,4),
+	[BST_Sch80] DECIMAL(18,4),
+	[BST_Sch100] DECIMAL(18,4),
+	[BST_Sch120] DECIMAL(18,4),
+	[BST_Sch140] DECIMAL(18,4),
+	[BST_Sch160] DECIMAL(18,4),
+	[BST_XXS] DECIMAL(18,4),
+	[BST_Remark] VARCHAR(50),
+	PRIMARY KEY ([BST_ID])
+);
+
+CREATE TABLE [HJGL_BS_Service] (
+	[SER_ID] VARCHAR(50) NOT NULL,
+	[SER_Code] VARCHAR(40) NOT NULL,
+	[SER_Name] VARCHAR(80) NOT NULL,
+	[SER_Remark] VARCHAR(100),
+	[SER_Abbreviate] VARCHAR(50),
+	PRIMARY KEY ([SER_ID])
+);
+
+CREATE TABLE [HJGL_BS_SlopeType] (
+	[JST_ID] VARCHAR(50) NOT NULL,
+	[JST_Code] VARCHAR(20) NOT NULL,
+	[JST_Name] VARCHAR(50) NOT NULL,
+	[JST_Remark] VARCHAR(100),
+	PRIMARY KEY ([JST_ID])
+);
+
+CREATE TABLE [HJGL_BS_Standard] (
+	[StandardId] VARCHAR(50) NOT NULL,
+	[StandardCode] VARCHAR(50) NOT NULL,
+	[Remark] VARCHAR(500),
+	PRIMARY KEY ([StandardId])
+);
+
+CREATE TABLE [HJGL_BS_Steel] (
+	[STE_ID] VARCHAR(50) NOT NULL,
+	[STE_Code] VARCHAR(50),
+	[STE_Name] VARCHAR(50),
+	[STE_SteelType] VARCHAR(20),
+	[STE_Remark] VARCHAR(100),
+	[MaterialType] VARCHAR(50),
+	[MaterialGroup] VARCHAR(50),
+	[HardQuaStandard] VARCHAR(50),
+	[IsUse] TINYINT(1),
+	PRIMARY KEY ([STE_ID])
+);
+
+CREATE TABLE [HJGL_BS_TestStandard] (
+	[TestStandardId] VARCHAR(50) NOT NULL,
+	[TestStandardCode] VARCHAR(50),
+	[TestStandardName] VARCHAR(50),
+	[Remark] VARCHAR(100),
+	PRIMARY KEY ([TestStandardId])
+);
+
+CREATE TABLE [HJGL_BS_WeldControl] (
+	[WeldControlId] VARCHAR(50) NOT NULL,
+	[ExecStandardId] VARCHAR(50),
+	[ISC_ID] VARCHAR(50),
+	[JotyId] VARCHAR(50),
+	[Joty_Rate] VARCHAR(50),
+	[Joty_Level] VARCHAR(10),
+	[JotyId_C] VARCHAR(50),
+	[Joty_C_Rate] VARCHAR(50),
+	[Joty_C_Level] VARCHAR(10),
+	[JotyId_D] VARCHAR(50),
+	[Joty_D_Rate] VARCHAR(50),
+	[Joty_D_Level] VARCHAR(10),
+	PRIMARY KEY ([WeldControlId])
+);
+
+CREATE TABLE [HJGL_BS_Welder] (
+	[WED_ID] VARCHAR(50) NOT NULL,
+	[WED_Unit] VARCHAR(50),
+	[EDU_ID] VARCHAR(50),
+	[SE_EquipmentID] VARCHAR(50),
+	[NP_NondestructivePersonID] VARCHAR(50),
+	[WED_Code] VARCHAR(20) NOT NULL,
+	[WED_Name] VARCHAR(40),
+	[WED_UserType] CHAR(10),
+	[WED_Sex] CHAR(1),
+	[WED_Birthday] DATETIME(3),
+	[WED_WorkCode] VARCHAR(20),
+	[WED_Class] VARCHAR(4),
+	[LimitDate] DATETIME(3),
+	[WED_TotalDin] DECIMAL(18,4),
+	[WED_TotalJoint] DECIMAL(18,4),
+	[WED_ExtendDin] DECIMAL(18,4),
+	[WED_ExtendJoint] DECIMAL(18,4),
+	[WED_RepairJoint] DECIMAL(18,4),
+	[WED_IfOnGuard] TINYINT(1),
+	[WED_Remark] VARCHAR(500),
+	[WED_TotalFilm] INT,
+	[WED_PassFilm] INT,
+	[WED_ExtendTotalFilm] INT,
+	[WED_ExtendPassFilm] INT,
+	[ProjectId] VARCHAR(50),
+	[ThicknessMax] DECIMAL(18,4),
+	[ThicknessMin] DECIMAL(18,4),
+	[SizesMax] DECIMAL(18,4),
+	[SizesMin] DECIMAL(18,4),
+	[IdentityCard] VARCHAR(18),
+	[AttachUrl] VARCHAR(2000),
+	[RecordDate] DATETIME(3),
+	[MyFinger] LONGTEXT,
+	[SignatureUrl] VARCHAR(500),
+	[IsFaceTrain] TINYINT(1),
+	[Education] VARCHAR(20),
+	[WED_States] VARCHAR(2),
+	[IsOAM] TINYINT(1),
+	[MaxWeldingWire] DECIMAL(6,0),
+	[MaxHanTiao] DECIMAL(6,0),
+	PRIMARY KEY ([WED_ID])
+);
+
+CREATE TABLE [HJGL_BS_WelderItem] (
+	[WEDItem_ID] VARCHAR(50) NOT NULL,
+	[WED_ID] VARCHAR(50),
+	[STE_ID] VARCHAR(50),
+	PRIMARY KEY ([WEDItem_ID])
+);
+
+CREATE TABLE [HJGL_BS_WelderQualifiedProject] (
+	[WelderQualifiedProjectId] VARCHAR(50) NOT NULL,
+	[WED_ID] VARCHAR(50),
+	[QualifiedProjectCode] VARCHAR(100),
+	[LimitDate] DATETIME(3),
+	[CheckDate] DATETIME(3),
+	[CertificateNo] VARCHAR(50),
+	[WeldingMethodId] VARCHAR(50),
+	[MaterialType] VARCHAR(50),
+	[WeldingLocationId] VARCHAR(50),
+	[ThicknessMax] DECIMAL(18,2),
+	[SizesMin] DECIMAL(18,2),
+	[MaterialTypeName] VARCHAR(50),
+	[WeldType] VARCHAR(10),
+	[IsSteelStru] TINYINT(1),
+	[IsDemoteUse] TINYINT(1),
+	[DemoteUseSteelType] VARCHAR(50),
+	PRIMARY KEY ([WelderQualifiedProjectId])
+);
+
+CREATE TABLE [HJGL_BS_WelderScore] (
+	[WelderScoreId] VARCHAR(50) NOT NULL,
+	[WED_ID] VARCHAR(50),
+	[ProjectName] VARCHAR(100),
+	[UnitName] VARCHAR(50),
+	[TotalJot] INT,
+	[QualifiedJot] INT,
+	[WeldRange] VARCHAR(100),
+	[Remark] VARCHAR(300),
+	PRIMARY KEY ([WelderScoreId])
+);
+
+CREATE TABLE [HJGL_BS_WeldMaterial] (
+	[WMT_ID] VARCHAR(50) NOT NULL,
+	[WMT_MatCode] VARCHAR(20) NOT NULL,
+	[WMT_MatName] VARCHAR(50) NOT NULL,
+	[WMT_MatType] VARCHAR(20),
+	[WMT_Remark] VARCHAR(100),
+	PRIMARY KEY ([WMT_ID])
+);
+
+CREATE TABLE [HJGL_BS_WeldMethod] (
+	[WME_ID] VARCHAR(50) NOT NULL,
+	[WME_Code] VARCHAR(20) NOT NULL,
+	[WME_Name] VARCHAR(50) NOT NULL,
+	[WME_Remark] VARCHAR(100),
+	PRIMARY KEY ([WME_ID])
+);
+
+CREATE TABLE [HJGL_BS_WeldMethodItem] (
+	[WeldMethodItemId] VARCHAR(50) NOT NULL,
+	[WED_ID] VARCHAR(50),
+	[WME_ID] VARCHAR(50),
+	PRIMARY KEY ([WeldMethodItemId])
+);
+
+CREATE TABLE [HJGL_CH_HardTestReport] (
+	[HardTestReportId] VARCHAR(50) NOT NULL,
+	[HardTestReportCode] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[ISO_ID] VARCHAR(50),
+	[TrustUnitId] VARCHAR(50),
+	[TestDate] DATETIME(3),
+	[InstrumentType] VARCHAR(50),
+	[EquipmentId] VARCHAR(50),
+	[TestStandard] VARCHAR(50),
+	[AuditMan] VARCHAR(50),
+	[TestMan] VARCHAR(50),
+	[IsPrintTrust] TINYINT(1),
+	[IsPrintReport] TINYINT(1),
+	[PrintReportDate] DATETIME(3),
+	[HotHardCode] VARCHAR(50),
+	[HotProessState] VARCHAR(50),
+	[SurfaceAppearance] VARCHAR(50),
+	[TestMethod] VARCHAR(50),
+	[MaterialStandard] VARCHAR(50),
+	[TestRate] VARCHAR(50),
+	[TestCount] INT,
+	[ContractUnit] VARCHAR(50),
+	[STE_ID] VARCHAR(50),
+	[IsPushed] TINYINT(1),
+	[PushedDate] DATETIME(3),
+	[FileType] CHAR(1),
+	[PrintTrustDate] DATETIME(3),
+	[TrustName] VARCHAR(100),
+	[ReportName] VARCHAR(100),
+	[ExecStandard] VARCHAR(50),
+	PRIMARY KEY ([HardTestReportId])
+);
+
+CREATE TABLE [HJGL_CH_HardTestReportItem] (
+	[HardTestReportItemId] VARCHAR(50) NOT NULL,
+	[HardTestReportId] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[TestPart] VARCHAR(50),
+	[Remark] VARCHAR(50),
+	[SortIndex] INT,
+	[HotProessTrustId] VARCHAR(50),
+	[Flag] INT,
+	[HardNessValue] INT,
+	[IsShow] TINYINT(1),
+	[NewFlag] INT,
+	[CheckDate] DATETIME(3),
+	PRIMARY KEY ([HardTestReportItemId])
+);
+
+CREATE TABLE [HJGL_CH_HardTestReportPrintItem] (
+	[HardTestReportId] VARCHAR(50),
+	[Number] INT,
+	[JOT_JointNoStr1] VARCHAR(50),
+	[NewJOT_JointNoStr1] VARCHAR(50),
+	[TestPart1] VARCHAR(20),
+	[HardNessValue1] VARCHAR(100),
+	[JOT_JointNoStr2] VARCHAR(50),
+	[NewJOT_JointNoStr2] VARCHAR(50),
+	[TestPart2] VARCHAR(20),
+	[HardNessValue2] VARCHAR(100),
+	[JOT_JointNoStr3] VARCHAR(50),
+	[NewJOT_JointNoStr3] VARCHAR(50),
+	[TestPart3] VARCHAR(20),
+	[HardNessValue3] VARCHAR(100)
+);
+
+CREATE TABLE [HJGL_CH_HardTestResult] (
+	[HardTestResultId] VARCHAR(50) NOT NULL,
+	[HardTestReportId] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[IsOK] TINYINT(1),
+	[CannotCheck] TINYINT(1),
+	[Remark] VARCHAR(50),
+	[ResultDate] DATETIME(3),
+	PRIMARY KEY ([HardTestResultId])
+);
+
+CREATE TABLE [HJGL_CH_HotProessResult] (
+	[HotProessResultId] VARCHAR(50) NOT NULL,
+	[HotProessTrustId] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[HotProessCurveNo] VARCHAR(50),
+	[IsOK] TINYINT(1),
+	[IsNeedHardTest] TINYINT(1),
+	[ProessTypes] VARCHAR(50),
+	[ResultDate] DATETIME(3),
+	[Remark] VARCHAR(50),
+	PRIMARY KEY ([HotProessResultId])
+);
+
+CREATE TABLE [HJGL_CH_HotProessTrust] (
+	[HotProessTrustId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[HotProessTrustCode] VARCHAR(50),
+	[ProjectName] VARCHAR(100),
+	[ConstructionNo] VARCHAR(50),
+	[TrustUnitId] VARCHAR(50),
+	[TrstManId] VARCHAR(50),
+	[CreateDate] DATETIME(3),
+	[IsPrint] TINYINT(1),
+	[TrustType] CHAR(1),
+	[IsPushed] TINYINT(1),
+	[PushedDate] DATETIME(3),
+	PRIMARY KEY ([HotProessTrustId])
+);
+
+CREATE TABLE [HJGL_CH_HotProessTrustItem] (
+	[HotProessTrustItemId] VARCHAR(50) NOT NULL,
+	[HotProessTrustId] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[ProessTypes] VARCHAR(50),
+	[TrustDate] DATETIME(3),
+	[Remark] VARCHAR(100),
+	[IsComplete] TINYINT(1),
+	[TrustItemID] VARCHAR(50),
+	[HardTestResultId] VARCHAR(50),
+	[HardRepairMark] VARCHAR(10),
+	PRIMARY KEY ([HotProessTrustItemId])
+);
+
+CREATE TABLE [HJGL_CH_Repair] (
+	[CH_RepairID] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50) NOT NULL,
+	[TrustItemID] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[NDT_ID] VARCHAR(50),
+	[RepairTrustDate] DATETIME(3),
+	[BSU_ID] VARCHAR(50),
+	[CH_RepairDate] DATETIME(3),
+	[CH_RepairNo] VARCHAR(50),
+	[CH_RepairType] VARCHAR(50),
+	[CH_Tabler] VARCHAR(50),
+	[CH_TableDate] DATETIME(3),
+	[CH_AuditMan] VARCHAR(50),
+	[CH_AuditDate] DATETIME(3),
+	[CH_Printer] VARCHAR(50),
+	[CH_PrintDate] DATETIME(3),
+	[CH_Remark] VARCHAR(50),
+	[BatchId] VARCHAR(50),
+	[ISO_ID] VARCHAR(50),
+	[CH_TrustUnit] VARCHAR(50),
+	[InstallationId] VARCHAR(50),
+	[CH_TrustType] CHAR(1),
+	[CH_CheckUnit] VARCHAR(50),
+	[CH_AcceptGrade] VARCHAR(100),
+	[CH_NDTCriteria] VARCHAR(60),
+	[CH_ItemName] VARCHAR(50),
+	[CH_SlopeType] VARCHAR(50),
+	[CH_WeldMethod] VARCHAR(50),
+	[Record_Printer] VARCHAR(50),
+	[Record_PrintDate] DATETIME(3),
+	PRIMARY KEY ([CH_RepairID])
+);
+
+CREATE TABLE [HJGL_CH_RepairItem] (
+	[CH_RepairItemId] VARCHAR(50) NOT NULL,
+	[CH_RepairID] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[FilmNum] VARCHAR(50),
+	[States] CHAR(1),
+	[FeedbackMan] VARCHAR(50),
+	[FeedbackDate] DATETIME(3),
+	[DefectNature] VARCHAR(50),
+	[Remark] VARCHAR(100),
+	[ExtendedNum] CHAR(10),
+	[CheckPlace] VARCHAR(50),
+	[CheckPerson] VARCHAR(50),
+	[RepairItemRecordId] VARCHAR(50),
+	[ShootMan] VARCHAR(50),
+	[EquipmentId] VARCHAR(50),
+	[ReportNoticeDate] DATETIME(3),
+	[ShootDate] DATETIME(3),
+	PRIMARY KEY ([CH_RepairItemId])
+);
+
+CREATE TABLE [HJGL_CH_RepairItemRecord] (
+	[RepairItemRecordId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[ISO_ID] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[FilmNum] VARCHAR(50),
+	[TrustItemID] VARCHAR(50),
+	[BatchId] VARCHAR(50),
+	[RepairMark] VARCHAR(50),
+	[DefectNature] VARCHAR(50),
+	[IsWeld] TINYINT(1),
+	[JOT_CellWelder] VARCHAR(50),
+	[JOT_FloorWelder] VARCHAR(50),
+	[WeldDate] DATETIME(3),
+	[ConstructionPerson] VARCHAR(50),
+	[ConfirmDate] DATETIME(3),
+	[FeedbackDate] DATETIME(3),
+	[NDT_ID] VARCHAR(50),
+	[SignMan] VARCHAR(50),
+	[SignDate] DATETIME(3),
+	[ReceiveMan] VARCHAR(50),
+	[ReceiveDate] DATETIME(3),
+	[IsPrint] TINYINT(1),
+	[PrintMan] VARCHAR(50),
+	[PrintDate] DATETIME(3),
+	[TrustRemark] VARCHAR(50),
+	PRIMARY KEY ([RepairItemRecordId])
+);
+
+CREATE TABLE [HJGL_CH_TestingReportPrint] (
+	[TestingReportPrintId] VARCHAR(50) NOT NULL,
+	[ISO_ID] VARCHAR(50),
+	[Specifications] VARCHAR(50),
+	[NDT_ID] VARCHAR(50),
+	[BatchId] VARCHAR(50),
+	[ReportCode] VARCHAR(50),
+	[ContractUnitId] VARCHAR(50),
+	[RT_TechnicalGrade] VARCHAR(50),
+	[RT_FocalSize] VARCHAR(50),
+	[RT_TubeCurrent] VARCHAR(50),
+	[RT_SourceType] VARCHAR(50),
+	[RT_FilmDensity] VARCHAR(50),
+	[RT_DeveloperTemperature] VARCHAR(50),
+	[RT_DeveloperTime] VARCHAR(50),
+	[PT_SurfaceState] VARCHAR(50),
+	[PT_PenetrantGrade] VARCHAR(50),
+	[PT_CleaningGrade] VARCHAR(50),
+	[PT_ImagingGrade] VARCHAR(50),
+	[PT_OsmoticTemperature] VARCHAR(50),
+	[PT_ImposingMethod] VARCHAR(50),
+	[PT_ObservationMethod] VARCHAR(50),
+	[PT_SensitivityTestBlock] VARCHAR(50),
+	[PT_PermeationTime] VARCHAR(50),
+	[PT_ImagingTime] VARCHAR(50),
+	[MT_SurfaceState] VARCHAR(50),
+	[MT_SensitivityTestBlock] VARCHAR(50),
+	[MT_CurrentType] VARCHAR(50),
+	[MT_LiftingPower] VARCHAR(50),
+	[MT_MagnetizationTime] VARCHAR(50),
+	[MT_MagneticPowderType] VARCHAR(50),
+	[MT_Concentration] VARCHAR(50),
+	[MT_ImposingMethod] VARCHAR(50),
+	[UT_TechnicalGrade] VARCHAR(50),
+	[UT_DetectionSurface] VARCHAR(50),
+	[UT_SurfaceState] VARCHAR(50),
+	[UT_StandardTestBlock] VARCHAR(50),
+	[UT_ProbeType] VARCHAR(50),
+	[UT_SurfaceCompensation] VARCHAR(50),
+	[UT_ScanningRate] VARCHAR(50),
+	[UT_DetectionSensitivity] VARCHAR(50),
+	[UT_CouplingAgent] VARCHAR(50),
+	[Type] CHAR(10),
+	[Printer] VARCHAR(50),
+	[PrintTime] DATETIME(3),
+	[ProjectId] VARCHAR(50),
+	[TestingTime] VARCHAR(50),
+	[TransilluminationMode] VARCHAR(50),
+	[FilmModel] VARCHAR(50),
+	[IntensifyingWay] VARCHAR(50),
+	[TubeVoltage] VARCHAR(50),
+	[SourceActivity] VARCHAR(50),
+	[ImageQualityModel] VARCHAR(50),
+	[WireDiameterCode] VARCHAR(50),
+	[FocalLength] VARCHAR(50),
+	[ExposureTime] VARCHAR(50),
+	[EffectiveLength] VARCHAR(50),
+	[EquipmentCode] VARCHAR(50),
+	[EquipmentName] VARCHAR(50),
+	[JotyName] VARCHAR(50),
+	[MT_TestMethod] VARCHAR(50),
+	[HotProessState] VARCHAR(50),
+	[TestBlock] VARCHAR(50),
+	[PoleSpacing] VARCHAR(50),
+	[UT_StandardTestBlock2] VARCHAR(50),
+	[STE_ID] VARCHAR(50),
+	[STE_ID2] VARCHAR(50),
+	[WME_ID] VARCHAR(50),
+	PRIMARY KEY ([TestingReportPrintId])
+);
+
+CREATE TABLE [HJGL_CH_Trust] (
+	[CH_TrustID] VARCHAR(50) NOT NULL,
+	[CH_TrustCode] VARCHAR(30),
+	[BatchId] VARCHAR(50),
+	[CH_TrustUnit] VARCHAR(50),
+	[CH_TrustDate] DATETIME(3),
+	[CH_TrustType] CHAR(2),
+	[CH_TrustMan] VARCHAR(50),
+	[CH_Tabler] VARCHAR(50),
+	[CH_TableDate] DATETIME(3),
+	[CH_AuditMan] VARCHAR(50),
+	[CH_AuditDate] DATETIME(3),
+	[CH_Printer] VARCHAR(50),
+	[CH_PrintDate] DATETIME(3),
+	[CH_UnitName] VARCHAR(60),
+	[CH_WorkNo] VARCHAR(60),
+	[CH_ItemName] VARCHAR(60),
+	[CH_SlopeType] VARCHAR(50),
+	[CH_ServiceTemp] VARCHAR(60),
+	[CH_Press] VARCHAR(60),
+	[CH_WeldMethod] VARCHAR(50),
+	[CH_NDTRate] VARCHAR(50),
+	[CH_NDTMethod] VARCHAR(50),
+	[CH_NDTCriteria] VARCHAR(60),
+	[CH_AcceptGrade] VARCHAR(100),
+	[CH_Remark] VARCHAR(100),
+	[CH_CheckUnit] VARCHAR(40),
+	[ProjectId] VARCHAR(50),
+	[InstallationId] VARCHAR(50),
+	[CH_RequestDate] DATETIME(3),
+	[RepairItemRecordId] VARCHAR(50),
+	[Flag] INT,
+	[Record_Printer] VARCHAR(50),
+	[Record_PrintDate] DATETIME(3),
+	[IsPushed] TINYINT(1),
+	[PushedDate] DATETIME(3),
+	[ReRecord_Printer] VARCHAR(50),
+	[ReRecord_PrintDate] DATETIME(3),
+	PRIMARY KEY ([CH_TrustID])
+);
+
+CREATE TABLE [HJGL_CH_TrustItem] (
+	[CH_TrustItemID] VARCHAR(50) NOT NULL,
+	[CH_TrustID] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[BatchDetailId] VARCHAR(50),
+	[States] CHAR(1),
+	[CHT_CheckItemId] VARCHAR(50),
+	[CH_CheckMethod] VARCHAR(50),
+	[CH_UnitNo] VARCHAR(50),
+	[CH_CheckResult] VARCHAR(20),
+	[CH_RepairLocation] VARCHAR(20),
+	[CH_Remark] VARCHAR(100),
+	[FeedbackMan] VARCHAR(20),
+	[FeedbackDate] DATETIME(3),
+	[ShootMan] VARCHAR(50),
+	[EquipmentId] VARCHAR(50),
+	[ReportNoticeDate] DATETIME(3),
+	[ShootDate] DATETIME(3),
+	[IsPushed] TINYINT(1),
+	[PushedDate] DATETIME(3),
+	[Record_Printer] VARCHAR(50),
+	[Record_PrintDate] DATETIME(3),
+	[UnableCheck] TINYINT(1),
+	[UnableCheckReason] VARCHAR(100),
+	PRIMARY KEY ([CH_TrustItemID])
+);
+
+CREATE TABLE [HJGL_ElectrodeBake] (
+	[ElectrodeID] VARCHAR(50) NOT NULL,
+	[ElectrodeCode] VARCHAR(50),
+	[ElectrodeDate] DATETIME(3),
+	[UnitId] VARCHAR(50),
+	[CompileMan] VARCHAR(50),
+	[CompileDate] DATETIME(3),
+	[ProjectId] VARCHAR(50),
+	[EType] CHAR(1),
+	PRIMARY KEY ([ElectrodeID])
+);
+
+CREATE TABLE [HJGL_ElectrodeBakeItem] (
+	[ElectrodeItemID] VARCHAR(50) NOT NULL,
+	[ElectrodeID] VARCHAR(50) NOT NULL,
+	[CardCode] VARCHAR(30),
+	[BatchCode] VARCHAR(30),
+	[InLibCode] VARCHAR(30),
+	[Specifications] VARCHAR(50),
+	[ElectrodeCount] INT,
+	[OvenElectricHours] INT,
+	[OvenElectricMinute] INT,
+	[OvenElectricTemperature] INT,
+	[ConstantTemperature] INT,
+	[ConstantStartHours] INT,
+	[ConstantStartMinute] INT,
+	[ConstantEndHours] INT,
+	[ConstantEndMinute] INT,
+	[MoveInBoxHours] INT,
+	[MoveInBoxMinute] INT,
+	[MoveInTemperature] INT,
+	[BakeNumber] INT,
+	[BakeHead] VARCHAR(30),
+	[ElectrodeModel] VARCHAR(50),
+	PRIMARY KEY ([ElectrodeItemID])
+);
+
+CREATE TABLE [HJGL_ElectrodeRecovery] (
+	[ElectrodeRecoveryId] VARCHAR(50) NOT NULL,
+	[ElectrodeRecoveryCode] VARCHAR(50),
+	[ElectrodeRecoveryDate] DATETIME(3) NOT NULL,
+	[CompileMan] VARCHAR(50),
+	[CompileDate] DATETIME(3),
+	[ProjectId] VARCHAR(50),
+	[UnitId] VARCHAR(50),
+	[AuditMan] VARCHAR(50),
+	[AuditDate] DATETIME(3),
+	PRIMARY KEY ([ElectrodeRecoveryId])
+);
+
+CREATE TABLE [HJGL_ElectrodeRecoveryItem] (
+	[ElectrodeRecoveryItemID] VARCHAR(50) NOT NULL,
+	[ElectrodeRecoveryId] VARCHAR(50) NOT NULL,
+	[ElectrodeGrade] VARCHAR(50),
+	[BatchNumber] VARCHAR(50),
+	[InLibCode] VARCHAR(50),
+	[Specifications] VARCHAR(50),
+	[WelderCode] VARCHAR(20),
+	[UseSite] VARCHAR(50),
+	[WeldingMaterial] VARCHAR(50),
+	[RecipientsCount] DECIMAL(19,1),
+	[RecoveryCount] DECIMAL(19,1),
+	[GrantMan] VARCHAR(20),
+	[ElectrodeRecoveryModel] VARCHAR(50),
+	[WMT_ID] VARCHAR(50),
+	PRIMARY KEY ([ElectrodeRecoveryItemID])
+);
+
+CREATE TABLE [HJGL_EMaterialRegist] (
+	[EMaterialRegistId] VARCHAR(50) NOT NULL,
+	[EMaterialRegistCode] VARCHAR(50),
+	[EMaterialRegistDate] DATETIME(3),
+	[DeliveryMan] VARCHAR(50),
+	[UnitName] VARCHAR(50),
+	[CompileMan] VARCHAR(50),
+	[CompileDate] DATETIME(3),
+	[ProjectId] VARCHAR(50),
+	PRIMARY KEY ([EMaterialRegistId])
+);
+
+CREATE TABLE [HJGL_EMaterialRegistItem] (
+	[EMaterialRegistItemId] VARCHAR(50) NOT NULL,
+	[EMaterialRegistId] VARCHAR(50) NOT NULL,
+	[WMT_ID] VARCHAR(50),
+	[SpecificationsModel] VARCHAR(50),
+	[UnitName] VARCHAR(50),
+	[MaterialCount] INT,
+	[ItemCode] VARCHAR(50),
+	[Testrecords] VARCHAR(50),
+	[Models] VARCHAR(50),
+	PRIMARY KEY ([EMaterialRegistItemId])
+);
+
+CREATE TABLE [HJGL_EMInventoryRecords] (
+	[InventoryId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[WMT_ID] VARCHAR(50),
+	[Model] VARCHAR(50),
+	[Specification] VARCHAR(50),
+	[MaterialCount] DECIMAL(19,1),
+	[UpdateTime] DATETIME(3),
+	PRIMARY KEY ([InventoryId])
+);
+
+CREATE TABLE [HJGL_EWeldRHRecord] (
+	[EWeldRHRecordId] VARCHAR(50) NOT NULL,
+	[EWeldRHRecordCode] VARCHAR(50),
+	[EWeldRHRecordDate] DATETIME(3),
+	[UnitId] VARCHAR(50),
+	[CompileMan] VARCHAR(50),
+	[CompileDate] DATETIME(3),
+	[ProjectId] VARCHAR(50),
+	PRIMARY KEY ([EWeldRHRecordId])
+);
+
+CREATE TABLE [HJGL_EWeldRHRecordItem] (
+	[EWeldRHRecordItemId] VARCHAR(50) NOT NULL,
+	[EWeldRHRecordId] VARCHAR(50),
+	[EWeldRHRecordMonth] INT,
+	[EWeldRHRecordDay] INT,
+	[EWeldRHRecordHours] INT,
+	[RoomTemperature] DECIMAL(18,4),
+	[Humidity] DECIMAL(18,4),
+	[RecordMan] VARCHAR(50),
+	[Remark] VARCHAR(50),
+	PRIMARY KEY ([EWeldRHRecordItemId])
+);
+
+CREATE TABLE [HJGL_FileControl_CompanyStandards] (
+	[CompanyStandardsId] VARCHAR(50) NOT NULL,
+	[CompanyStandardsCode] VARCHAR(100),
+	[CompanyStandardsName] VARCHAR(100),
+	[Summary] VARCHAR(500),
+	[AttachUrl] VARCHAR(2000),
+	[CompileMan] VARCHAR(100),
+	[CompileDate] DATETIME(3),
+	[Remarks] VARCHAR(1000),
+	[Abstract] VARCHAR(500),
+	PRIMARY KEY ([CompanyStandardsId])
+);
+
+CREATE TABLE [HJGL_FileControl_DomesticLawsRegulations] (
+	[DomesticLawsRegulationsId] VARCHAR(50) NOT NULL,
+	[DomesticLawsRegulationsCode] VARCHAR(100),
+	[DomesticLawsRegulationsName] VARCHAR(100),
+	[Summary] VARCHAR(500),
+	[AttachUrl] VARCHAR(2000),
+	[CompileMan] VARCHAR(100),
+	[CompileDate] DATETIME(3),
+	[Remarks] VARCHAR(1000),
+	[Abstract] VARCHAR(500),
+	PRIMARY KEY ([DomesticLawsRegulationsId])
+);
+
+CREATE TABLE [HJGL_FileControl_DomesticStandards] (
+	[DomesticStandardsId] VARCHAR(50) NOT NULL,
+	[DomesticStandardsCode] VARCHAR(100),
+	[DomesticStandardsName] VARCHAR(100),
+	[Summary] VARCHAR(500),
+	[AttachUrl] VARCHAR(2000),
+	[CompileMan] VARCHAR(100),
+	[CompileDate] DATETIME(3),
+	[Remarks] VARCHAR(1000),
+	[Abstract] VARCHAR(500),
+	PRIMARY KEY ([DomesticStandardsId])
+);
+
+CREATE TABLE [HJGL_FileControl_ForeignStandards] (
+	[ForeignStandardsId] VARCHAR(50) NOT NULL,
+	[ForeignStandardsCode] VARCHAR(100),
+	[ForeignStandardsName] VARCHAR(100),
+	[Summary] VARCHAR(500),
+	[AttachUrl] VARCHAR(2000),
+	[CompileMan] VARCHAR(100),
+	[CompileDate] DATETIME(3),
+	[Remarks] VARCHAR(1000),
+	[Abstract] VARCHAR(500),
+	PRIMARY KEY ([ForeignStandardsId])
+);
+
+CREATE TABLE [HJGL_HotProess] (
+	[HotProessId] VARCHAR(50) NOT NULL,
+	[HotProessNo] VARCHAR(500),
+	[ProessDate] DATETIME(3),
+	[InstallationId] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[UnitId] VARCHAR(50),
+	[Tabler] VARCHAR(50),
+	[Remark] VARCHAR(100),
+	[ProessMethod] VARCHAR(100),
+	[ProessEquipment] VARCHAR(100),
+	[NDTRate] VARCHAR(50),
+	[NDTMethod] VARCHAR(50),
+	[Standards] VARCHAR(50),
+	[InspectionNum] VARCHAR(50),
+	[CheckNum] VARCHAR(50),
+	[TestWeldNum] VARCHAR(50),
+	[Sendee] VARCHAR(50),
+	[CheckUnitId] VARCHAR(50),
+	[HotProessTrustId] VARCHAR(50),
+	PRIMARY KEY ([HotProessId])
+);
+
+CREATE TABLE [HJGL_HotProessItem] (
+	[HotProessItemId] VARCHAR(50) NOT NULL,
+	[HotProessId] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[PointCount] INT,
+	[RequiredT] VARCHAR(20),
+	[ActualT] VARCHAR(20),
+	[RequestTime] VARCHAR(20),
+	[ActualTime] VARCHAR(20),
+	[RecordChartNo] VARCHAR(20),
+	[HardnessReportNo] VARCHAR(20),
+	[HotProessTrustId] VARCHAR(50),
+	[HotProessDate] DATETIME(3),
+	[ProessTypes] VARCHAR(50),
+	[SortIndex] INT,
+	[Remark] VARCHAR(500),
+	[IsPrint] TINYINT(1),
+	[PrintDate] DATETIME(3),
+	PRIMARY KEY ([HotProessItemId])
+);
+
+CREATE TABLE [HJGL_Match_InStorage] (
+	[InStorageId] VARCHAR(50) NOT NULL,
+	[InStorageCode] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[UnitId] VARCHAR(50),
+	[InTime] DATETIME(3),
+	[CompileMan] VARCHAR(50),
+	[State] CHAR(1),
+	PRIMARY KEY ([InStorageId])
+);
+
+CREATE TABLE [HJGL_Match_InStorageItem] (
+	[InStorageItemId] VARCHAR(50) NOT NULL,
+	[InStorageId] VARCHAR(50),
+	[MaterialId] VARCHAR(50),
+	[InCount] DECIMAL(19,2),
+	PRIMARY KEY ([InStorageItemId])
+);
+
+CREATE TABLE [HJGL_Match_Material] (
+	[MaterialId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[Code] VARCHAR(50),
+	[Name] VARCHAR(50),
+	[Standard] VARCHAR(20),
+	[UNIT] VARCHAR(10),
+	[SteelName] VARCHAR(50),
+	PRIMARY KEY ([MaterialId])
+);
+
+CREATE TABLE [HJGL_Match_OutStorage] (
+	[OutStorageId] VARCHAR(50) NOT NULL,
+	[OutStorageCode] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[UnitId] VARCHAR(50),
+	[OutTime] DATETIME(3),
+	[CompileMan] VARCHAR(50),
+	PRIMARY KEY ([OutStorageId])
+);
+
+CREATE TABLE [HJGL_Match_OutStorageItem] (
+	[OutStorageItemId] VARCHAR(50) NOT NULL,
+	[OutStorageId] VARCHAR(50),
+	[MaterialId] VARCHAR(50),
+	[ISO_ID] VARCHAR(50),
+	[OutCount] DECIMAL(19,2),
+	PRIMARY KEY ([OutStorageItemId])
+);
+
+CREATE TABLE [HJGL_Match_PipeMaterial] (
+	[PipeMaterialId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[MaterialId] VARCHAR(50),
+	[ISO_ID] VARCHAR(50),
+	[NeedCount] DECIMAL(19,2),
+	[UsedCount] DECIMAL(19,2),
+	PRIMARY KEY ([PipeMaterialId])
+);
+
+CREATE TABLE [HJGL_Match_Storage] (
+	[StorageId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[MaterialId] VARCHAR(50),
+	[InCount] DECIMAL(19,2),
+	[OutCount] DECIMAL(19,2),
+	PRIMARY KEY ([StorageId])
+);
+
+CREATE TABLE [HJGL_PW_IsoInfo] (
+	[ISO_ID] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50) NOT NULL,
+	[BSU_ID] VARCHAR(50),
+	[SER_ID] VARCHAR(50),
+	[BAW_ID] VARCHAR(50),
+	[ISO_IsoNo] VARCHAR(50) NOT NULL,
+	[ISO_TotalDin] DECIMAL(18,4),
+	[ISO_Paint] VARCHAR(40),
+	[ISO_Insulator] VARCHAR(40),
+	[STE_ID] VARCHAR(50),
+	[ISO_Executive] VARCHAR(50),
+	[ISO_Modifier] VARCHAR(20),
+	[ISO_ModifyDate] DATETIME(3),
+	[ISO_Creator] VARCHAR(20),
+	[ISO_CreateDate] DATETIME(3),
+	[ISO_DesignPress] DECIMAL(18,4),
+	[ISO_DesignTemperature] DECIMAL(18,4),
+	[ISO_TestPress] DECIMAL(18,4),
+	[ISO_TestTemperature] DECIMAL(18,4),
+	[ISC_ID] VARCHAR(50),
+	[ISO_Remark] VARCHAR(100),
+	[MaterialStandardId] VARCHAR(50),
+	[PressureTestPackageNo] VARCHAR(50),
+	[OperatingPressure] VARCHAR(50),
+	[OperatingTemperature] VARCHAR(50),
+	[PipeLineClass] VARCHAR(50),
+	[PipeLineLength] DECIMAL(18,4),
+	[LeakageTest] VARCHAR(50),
+	[TestCategoryNum] VARCHAR(50),
+	[IsHot] CHAR(1),
+	[IsHotType] VARCHAR(50),
+	[Specification] VARCHAR(50),
+	[ISO_Dia] DECIMAL(9,2),
+	[ISO_Sch] DECIMAL(9,2),
+	[Joty_B_Rate] VARCHAR(50),
+	[Joty_C_Rate] VARCHAR(50),
+	[Joty_D_Rate] VARCHAR(50),
+	[Joty_B_Level] VARCHAR(10),
+	[Joty_C_Level] VARCHAR(10),
+	[Joty_D_Level] VARCHAR(10),
+	PRIMARY KEY ([ISO_ID])
+);
+
+CREATE TABLE [HJGL_PW_JointChange] (
+	[JOC_Code] VARCHAR(20) NOT NULL,
+	[ProjectId] VARCHAR(50) NOT NULL,
+	[JOC_Name] VARCHAR(50) NOT NULL,
+	[JOC_Remark] VARCHAR(100),
+	PRIMARY KEY ([JOC_Code])
+);
+
+CREATE TABLE [HJGL_PW_JointInfo] (
+	[JOT_ID] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50) NOT NULL,
+	[InstallationId] VARCHAR(50),
+	[JOT_JointNo] VARCHAR(50) NOT NULL,
+	[DReportID] VARCHAR(50),
+	[ISO_ID] VARCHAR(50) NOT NULL,
+	[STE_ID] VARCHAR(50),
+	[STE_ID2] VARCHAR(50),
+	[NDTR_ID] VARCHAR(50),
+	[JOT_CellWelder] VARCHAR(50),
+	[JOT_FloorWelder] VARCHAR(50),
+	[WLO_Code] VARCHAR(20),
+	[JOT_DoneDin] DECIMAL(18,4),
+	[IS_Compute] CHAR(1),
+	[JOT_Component1] VARCHAR(50),
+	[JOT_Component2] VARCHAR(50),
+	[JOT_WeldMat] VARCHAR(50),
+	[JOT_JointStatus] VARCHAR(20),
+	[JOT_Dia] DECIMAL(18,4),
+	[JOT_Size] DECIMAL(18,4),
+	[JOT_Sch] VARCHAR(40),
+	[JOT_FactSch] DECIMAL(18,4),
+	[JOT_JointFlag] VARCHAR(80),
+	[JOT_TrustFlag] VARCHAR(40),
+	[JOT_JointDesc] VARCHAR(100),
+	[JOT_WeldSilk] VARCHAR(50),
+	[JOTY_ID] VARCHAR(50),
+	[JOT_Electricity] VARCHAR(40),
+	[JOT_Voltage] VARCHAR(40),
+	[JOT_CheckFlag] VARCHAR(40),
+	[JOT_RepairFlag] VARCHAR(40),
+	[WME_ID] VARCHAR(50),
+	[JST_ID] VARCHAR(50),
+	[IS_Proess] CHAR(1),
+	[IsSpecial] TINYINT(1),
+	[JOT_PrepareTemp] DECIMAL(18,4),
+	[JOT_CellTemp] DECIMAL(18,4),
+	[JOT_LastTemp] DECIMAL(18,4),
+	[JOT_JointAttribute] VARCHAR(20),
+	[JOT_Location] VARCHAR(50),
+	[JOT_Remark] VARCHAR(100),
+	[ProessTypes] VARCHAR(50),
+	[JOT_QualifiedLevel] VARCHAR(10),
+	[WeldL] INT,
+	[PointType] VARCHAR(10),
+	[RT_TrustCode] VARCHAR(30),
+	[RT_TrustDate] DATETIME(3),
+	[RT_States] VARCHAR(20),
+	[RTFeedbackDate] DATETIME(3),
+	[RT_FilmNum] INT,
+	[RT1_RepairFilmNum] INT,
+	[RT1_RepairFilm] VARCHAR(80),
+	[RT2_RepairFilmNum] INT,
+	[RT2_RepairFilm] VARCHAR(80),
+	[RT3_RepairFilmNum] INT,
+	[RT3_RepairFilm] VARCHAR(80),
+	[PT_TrustCode] VARCHAR(30),
+	[PT_TrustDate] DATETIME(3),
+	[PT_States] VARCHAR(20),
+	[MT_TrustCode] VARCHAR(30),
+	[MT_TrustDate] DATETIME(3),
+	[MT_States] VARCHAR(20),
+	[UT_TrustCode] VARCHAR(30),
+	[UT_TrustDate] DATETIME(3),
+	[UT_States] VARCHAR(20),
+	[HotProessTrustDate] DATETIME(3),
+	[HotProessResultOK] TINYINT(1),
+	[HotResultDate] DATETIME(3),
+	[HardTrustDate] DATETIME(3),
+	[HardTestResultOK] TINYINT(1),
+	[HardResultDate] DATETIME(3),
+	[PTIsRepair1] TINYINT(1),
+	[PTIsRepair2] TINYINT(1),
+	[PTIsRepair3] TINYINT(1),
+	[MTIsRepair1] TINYINT(1),
+	[MTIsRepair2] TINYINT(1),
+	[MTIsRepair3] TINYINT(1),
+	[UTIsRepair1] TINYINT(1),
+	[UTIsRepair2] TINYINT(1),
+	[UTIsRepair3] TINYINT(1),
+	[HotProessRemark] VARCHAR(50),
+	[PAUT_TrustCode] VARCHAR(30),
+	[PAUT_TrustDate] DATETIME(3),
+	[PAUT_States] VARCHAR(20),
+	[PAUTIsRepair1] TINYINT(1),
+	[PAUTIsRepair2] TINYINT(1),
+	[PAUTIsRepair3] TINYINT(1),
+	[R_Material] INT,
+	[Jot_WeldingDate] DATETIME(3),
+	[PressureTestPackageNo] VARCHAR(50),
+	[Sort1] VARCHAR(10),
+	[Sort2] INT,
+	[Sort3] VARCHAR(10),
+	[Sort4] INT,
+	[Sort5] INT,
+	PRIMARY KEY ([JOT_ID])
+);
+
+CREATE TABLE [HJGL_PW_ProcedureImageManage] (
+	[ImageId] VARCHAR(50) NOT NULL,
+	[ImageContent] VARCHAR(100) NOT NULL,
+	[AttachUrl] VARCHAR(100),
+	[WME_ID] VARCHAR(50),
+	[Thickness] DECIMAL(18,0),
+	[JOTY_ID] VARCHAR(50),
+	[JST_ID] VARCHAR(50),
+	PRIMARY KEY ([ImageId])
+);
+
+CREATE TABLE [HJGL_PW_WeldingProcedure] (
+	[WeldingProcedureId] VARCHAR(100) NOT NULL,
+	[WeldPositionCode] VARCHAR(50),
+	[WType] VARCHAR(50),
+	[Material] VARCHAR(50),
+	[Specification] VARCHAR(50),
+	[Welding] VARCHAR(50),
+	[WRange] VARCHAR(100),
+	[Remark] VARCHAR(50),
+	[IsAdd] TINYINT(1),
+	[MaterialGroup] VARCHAR(50),
+	[JointsForm] VARCHAR(10),
+	[TubeDiameter] VARCHAR(50),
+	[SpecimenThickness] DECIMAL(18,4),
+	[WeldMethod] VARCHAR(50),
+	[WeldPreheating] VARCHAR(50),
+	[PWHT] VARCHAR(50),
+	[STE_ID] VARCHAR(50),
+	[WeldingProcedureCode] VARCHAR(100),
+	[ProcedureDate] DATETIME(3),
+	[WeldedJoints] VARCHAR(50),
+	[GrooveForm] VARCHAR(50),
+	[MaterialCode] VARCHAR(50),
+	[ThicknessRange] VARCHAR(20),
+	[MaterialStandard] VARCHAR(50),
+	[MaterialType] VARCHAR(50),
+	[MaterialModel] VARCHAR(50),
+	[MaterialSpecification] VARCHAR(50),
+	[WeldingPosition] VARCHAR(50),
+	[HotTemperatures] CHAR(10),
+	[HoldingTime] VARCHAR(10),
+	[PreheatingTemperature] CHAR(10),
+	[HeatingMode] VARCHAR(50),
+	[GasComponent] VARCHAR(50),
+	[GasFlow] VARCHAR(50),
+	[PolarDiameter] VARCHAR(50),
+	[NozzleDiameter] CHAR(10),
+	[WeldLayer] VARCHAR(50),
+	[WeldMethod1] VARCHAR(50),
+	[CardNum] VARCHAR(50),
+	[Diameter] CHAR(10),
+	[Polarity] VARCHAR(50),
+	[ElectricCurrent] VARCHAR(50),
+	[Voltage] VARCHAR(50),
+	[Speed] VARCHAR(50),
+	[LineCapacity] VARCHAR(50),
+	[TestingRT] CHAR(10),
+	[TestingPT] CHAR(10),
+	[TestingMT] CHAR(10),
+	[TestingUT] CHAR(10),
+	[TestingOther] VARCHAR(50),
+	[TechnicalMeasures] VARCHAR(100),
+	[Description] VARCHAR(100),
+	[ImageId] VARCHAR(50),
+	PRIMARY KEY ([WeldingProcedureId])
+);
+
+CREATE TABLE [HJGL_PW_WeldingProcedureJOT] (
+	[WeldingProcedureJotId] VARCHAR(50) NOT NULL,
+	[ProcedureCode] VARCHAR(50),
+	[ProcedureDate] DATETIME(3),
+	[WeldedJoints] VARCHAR(50),
+	[GrooveForm] VARCHAR(50),
+	[MaterialCode] VARCHAR(50),
+	[ThicknessRange] VARCHAR(20),
+	[MaterialStandard] VARCHAR(50),
+	[MaterialType] VARCHAR(50),
+	[MaterialModel] VARCHAR(50),
+	[MaterialSpecification] VARCHAR(50),
+	[WeldingPosition] VARCHAR(50),
+	[HotTemperatures] CHAR(10),
+	[HoldingTime] VARCHAR(10),
+	[PreheatingTemperature] CHAR(10),
+	[HeatingMode] VARCHAR(50),
+	[GasComponent] VARCHAR(50),
+	[GasFlow] VARCHAR(50),
+	[PolarDiameter] VARCHAR(50),
+	[NozzleDiameter] CHAR(10),
+	[WeldLayer] VARCHAR(50),
+	[WeldMethod] VARCHAR(50),
+	[CardNum] VARCHAR(50),
+	[Diameter] CHAR(10),
+	[Polarity] VARCHAR(50),
+	[ElectricCurrent] VARCHAR(50),
+	[Voltage] VARCHAR(50),
+	[Speed] VARCHAR(50),
+	[LineCapacity] VARCHAR(50),
+	[TestingRT] CHAR(10),
+	[TestingPT] CHAR(10),
+	[TestingMT] CHAR(10),
+	[TestingUT] CHAR(10),
+	[TestingOther] VARCHAR(50),
+	[TechnicalMeasures] VARCHAR(100),
+	[Description] VARCHAR(100),
+	[ImageId] VARCHAR(50),
+	[WType] CHAR(1),
+	[Material] VARCHAR(50),
+	[Specification] VARCHAR(50),
+	[Welding] VARCHAR(50),
+	[WRange] VARCHAR(50),
+	[Remark] VARCHAR(50),
+	[MaterialGroup] VARCHAR(50),
+	[JointsForm] VARCHAR(10),
+	[TubeDiameter] VARCHAR(50),
+	[SpecimenThickness] DECIMAL(18,4),
+	[WeldPositionCode] VARCHAR(50),
+	[WeldPreheating] VARCHAR(50),
+	[PWHT] VARCHAR(50),
+	[STE_ID] VARCHAR(50),
+	[WWI_Code] VARCHAR(50),
+	PRIMARY KEY ([WeldingProcedureJotId])
+);
+
+CREATE TABLE [HJGL_Sys_DataInTemp] (
+	[TempId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[UserId] VARCHAR(50),
+	[Time] DATETIME(3),
+	[Type] CHAR(1),
+	[RowNo] INT,
+	[Value1] VARCHAR(100),
+	[Value2] VARCHAR(100),
+	[Value3] VARCHAR(100),
+	[Value4] VARCHAR(100),
+	[Value5] VARCHAR(100),
+	[Value6] VARCHAR(100),
+	[Value7] VARCHAR(100),
+	[Value8] VARCHAR(100),
+	[Value9] VARCHAR(100),
+	[Value10] VARCHAR(100),
+	[Value11] VARCHAR(100),
+	[Value12] VARCHAR(100),
+	[Value13] VARCHAR(100),
+	[Value14] VARCHAR(100),
+	[Value15] VARCHAR(100),
+	[Value16] VARCHAR(100),
+	[Value17] VARCHAR(100),
+	[Value18] VARCHAR(100),
+	[Value19] VARCHAR(100),
+	[Value20] VARCHAR(100),
+	[Value21] VARCHAR(100),
+	[Value22] VARCHAR(100),
+	[Value23] VARCHAR(100),
+	[Value24] VARCHAR(100),
+	[Value25] VARCHAR(100),
+	[Value26] VARCHAR(100),
+	[Value27] VARCHAR(100),
+	[Value28] VARCHAR(100),
+	[Value29] VARCHAR(100),
+	[Value30] VARCHAR(100),
+	[Value31] VARCHAR(100),
+	[Value32] VARCHAR(100),
+	[Value33] VARCHAR(100),
+	[Value34] VARCHAR(100),
+	[Value35] VARCHAR(100),
+	[Value36] VARCHAR(100),
+	[Value37] VARCHAR(100),
+	[Value38] VARCHAR(100),
+	[Value39] VARCHAR(100),
+	[Value40] VARCHAR(100),
+	[Value41] VARCHAR(100),
+	[Value42] VARCHAR(100),
+	[Value43] VARCHAR(100),
+	[Value44] VARCHAR(100),
+	[Value45] VARCHAR(100),
+	[Value46] VARCHAR(100),
+	[Value47] VARCHAR(100),
+	[Value48] VARCHAR(100),
+	[Value49] VARCHAR(100),
+	[Value50] VARCHAR(100),
+	[ToopValue] VARCHAR(4000),
+	PRIMARY KEY ([TempId])
+);
+
+CREATE TABLE [HJGL_Sys_UserShowColumns] (
+	[ShowColumnId] VARCHAR(50) NOT NULL,
+	[UserId] VARCHAR(50),
+	[Columns] VARCHAR(500),
+	[ShowType] CHAR(10),
+	PRIMARY KEY ([ShowColumnId])
+);
+
+CREATE TABLE [HJGL_TP_TestPackage] (
+	[PTP_ID] VARCHAR(50) NOT NULL,
+	[PTP_TestPackageNo] VARCHAR(50),
+	[PTP_TestPackageName] VARCHAR(50),
+	[PTP_TestService] VARCHAR(10),
+	[PTP_TestAmbientTemp] VARCHAR(20),
+	[PTP_TestMediumTemp] VARCHAR(20),
+	[PTP_OperationMedium] VARCHAR(20),
+	[PTP_PurgingMedium] VARCHAR(20),
+	[PTP_CleaningMedium] VARCHAR(20),
+	[ProjectId] VARCHAR(50),
+	[InstallationId] VARCHAR(50),
+	[PressureTest] TINYINT(1),
+	[IsolationRemoval] VARCHAR(50),
+	[OpenValve] TINYINT(1),
+	[WaterSpecification] VARCHAR(50),
+	[InstallationSpecification] VARCHAR(50),
+	[ComponentReinspection] TINYINT(1),
+	[WorkRecord] VARCHAR(50),
+	[NDTConform] VARCHAR(50),
+	[HotConform] VARCHAR(50),
+	[InstallationCorrectness] VARCHAR(50),
+	[MarkClearly] VARCHAR(50),
+	[IsolationOpening] VARCHAR(50),
+	[ConstructionPlanAsk] VARCHAR(50),
+	[Cover] VARCHAR(50),
+	[MeetRequirements] VARCHAR(50),
+	[StainlessTestWater] TINYINT(1),
+	PRIMARY KEY ([PTP_ID])
+);
+
+CREATE TABLE [HJGL_UserDevice] (
+	[UserDeviceId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[UserId] VARCHAR(50),
+	[MenuId] VARCHAR(50),
+	[TrustId] VARCHAR(50),
+	[SelectTime] DATETIME(3),
+	[PushedDate] DATETIME(3),
+	[PushContent] VARCHAR(500),
+	PRIMARY KEY ([UserDeviceId])
+);
+
+CREATE TABLE [HJGL_WeldingManage_TestingParameters] (
+	[TestingParametersId] VARCHAR(50) NOT NULL,
+	[WeldSpecification] VARCHAR(50),
+	[STE_ID] VARCHAR(50),
+	[TestingTime] VARCHAR(50),
+	[IsHot] TINYINT(1),
+	[ImageQualityModel] VARCHAR(50),
+	[WireDiameterCode] VARCHAR(50),
+	[TestingEquipment] CHAR(1),
+	[FilmModel] VARCHAR(50),
+	[IntensifyingWay] VARCHAR(50),
+	[TubeVoltage] VARCHAR(50),
+	[SourceActivity] VARCHAR(50),
+	[ExposureTime] VARCHAR(50),
+	[TransilluminationMode] VARCHAR(50),
+	[FocalLength] VARCHAR(50),
+	[TransilluminationNum] INT,
+	[EffectiveLength] DECIMAL(18,4),
+	PRIMARY KEY ([TestingParametersId])
+);
+
+CREATE TABLE [HJGL_WeldingProcedure_JointImage] (
+	[JointImageId] VARCHAR(50) NOT NULL,
+	[JointImageName] VARCHAR(200),
+	[AttachUrl] VARCHAR(2000),
+	[Remark] VARCHAR(500),
+	PRIMARY KEY ([JointImageId])
+);
+
+CREATE TABLE [HJGL_WeldingProcedure_JointImageItem] (
+	[JointImageItemId] VARCHAR(50) NOT NULL,
+	[JointImageId] VARCHAR(50),
+	[Code] VARCHAR(50),
+	[WME_ID] VARCHAR(50),
+	[WeldCurrent] VARCHAR(50),
+	[WeldVoltage] VARCHAR(50),
+	[WeldSpeed] VARCHAR(50),
+	PRIMARY KEY ([JointImageItemId])
+);
+
+CREATE TABLE [HJGL_WeldingProcedure_MatchedProcedureMaterial] (
+	[MatchedProcedureMaterialId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[STE_ID1] VARCHAR(50),
+	[STE_ID2] VARCHAR(50),
+	[Specifications] VARCHAR(100),
+	[WeldingMethodId] VARCHAR(50),
+	[Thickness] DECIMAL(18,4),
+	[Dia] DECIMAL(18,4),
+	[IsHotTreatment] TINYINT(1),
+	[WeldingPosition] VARCHAR(50),
+	[WeldingProcedureId] VARCHAR(50),
+	[WeldingProcessCardId] VARCHAR(50),
+	[Remark] VARCHAR(500),
+	[Flag] CHAR(1),
+	PRIMARY KEY ([MatchedProcedureMaterialId])
+);
+
+CREATE TABLE [HJGL_WeldingProcedure_WeldHotProcessCard] (
+	[WeldHpcId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[HpcCode] VARCHAR(50),
+	[UnitId] VARCHAR(50),
+	[shejiwj] VARCHAR(100),
+	[guandaocz] VARCHAR(50),
+	[guandaogg] VARCHAR(100),
+	[bzPerson] VARCHAR(50),
+	[HpcId] VARCHAR(50),
+	[jietouxs] VARCHAR(100),
+	[yijuhanpin] VARCHAR(100),
+	[kzxtxh] VARCHAR(50),
+	[jiareqixh] VARCHAR(100),
+	[cewenyq] VARCHAR(100),
+	[buchangdx] VARCHAR(100),
+	[jiaredaigd] VARCHAR(100),
+	[bwkuandu] VARCHAR(100),
+	[bwcailao] VARCHAR(100),
+	[bwdianshu] VARCHAR(100),
+	[cewendianshc] VARCHAR(2000),
+	[hanhouchl] VARCHAR(50),
+	[jiaresd] VARCHAR(100),
+	[bwwendu] VARCHAR(100),
+	[bwshijian] VARCHAR(100),
+	[lenquesd] VARCHAR(100),
+	[ewailq] VARCHAR(100),
+	[lilunhanhou] VARCHAR(2000),
+	[qishuyq] VARCHAR(100),
+	[qitashc] VARCHAR(100),
+	[Flag] CHAR(1),
+	PRIMARY KEY ([WeldHpcId])
+);
+
+CREATE TABLE [HJGL_WeldingProcedure_WeldingProcedure] (
+	[WeldingProcedureId] VARCHAR(50) NOT NULL,
+	[WeldingProcedureCode] VARCHAR(50),
+	[CompileDate] DATETIME(3),
+	[STE_ID1] VARCHAR(50),
+	[STE_ID2] VARCHAR(50),
+	[Specifications] VARCHAR(100),
+	[WeldingModel] VARCHAR(100),
+	[WeldingGrade] VARCHAR(100),
+	[WeldingSpecifications] VARCHAR(100),
+	[WeldingPosition] VARCHAR(50),
+	[WeldingMethodId] VARCHAR(50),
+	[MinImpactDia] DECIMAL(18,4),
+	[MaxImpactDia] DECIMAL(18,4),
+	[MinImpactThickness] DECIMAL(18,4),
+	[MaxImpactThickness] DECIMAL(18,4),
+	[NoMinImpactThickness] DECIMAL(18,4),
+	[NoMaxImpactThickness] DECIMAL(18,4),
+	[IsHotTreatment] TINYINT(1),
+	[StandardId] VARCHAR(50),
+	[Remark] VARCHAR(500),
+	[JointType] VARCHAR(50),
+	[Motorization] VARCHAR(50),
+	[ProtectiveGas] VARCHAR(50),
+	[Stretching] VARCHAR(50),
+	[Bend] VARCHAR(50),
+	[ToAttack] VARCHAR(50),
+	[Others] VARCHAR(50),
+	PRIMARY KEY ([WeldingProcedureId])
+);
+
+CREATE TABLE [HJGL_WeldingProcedure_WeldingProcessCard] (
+	[WeldingProcessCardId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[JointImageId] VARCHAR(50),
+	[Major] VARCHAR(50),
+	[WeldingProcessCardCode] VARCHAR(200),
+	[WME_ID] VARCHAR(50),
+	[WeldingPosition] VARCHAR(50),
+	[BaseGrade] VARCHAR(50),
+	[BaseSpecifications] VARCHAR(50),
+	[BaseWeldThickness] VARCHAR(50),
+	[MaterialGrade1] VARCHAR(50),
+	[MaterialSpecifications1] VARCHAR(50),
+	[MaterialBakingSpecifications1] VARCHAR(50),
+	[MaterialGrade2] VARCHAR(50),
+	[MaterialSpecifications2] VARCHAR(50),
+	[MaterialBakingSpecifications2] VARCHAR(50),
+	[JointForm] VARCHAR(50),
+	[GrooveAngle] VARCHAR(50),
+	[GrooveProcessing] VARCHAR(50),
+	[BluntEdge] VARCHAR(50),
+	[GroupPairGap] VARCHAR(20),
+	[SurfaceCleaning] VARCHAR(20),
+	[HeatingTemperature] VARCHAR(20),
+	[HeatingRate] VARCHAR(20),
+	[HoldTime] VARCHAR(20),
+	[CoolRate] VARCHAR(20),
+	[PreheatTemperature] VARCHAR(20),
+	[InterlayerTemperature] VARCHAR(20),
+	[CurrentType] VARCHAR(20),
+	[Polarity1] VARCHAR(20),
+	[Polarity2] VARCHAR(20),
+	[TungstenType] VARCHAR(20),
+	[TungstenSpecifications] VARCHAR(20),
+	[GasPositiveType] VARCHAR(20),
+	[GasPositiveFlow] VARCHAR(20),
+	[GasBackType] VARCHAR(20),
+	[GasBackFlow] VARCHAR(20),
+	[Layer1] VARCHAR(20),
+	[WeldMethod1] VARCHAR(50),
+	[WeldGrade1] VARCHAR(20),
+	[WeldSpecifications1] VARCHAR(20),
+	[WeldCurrent1] VARCHAR(20),
+	[WeldVoltage1] VARCHAR(20),
+	[WeldSpeed1] VARCHAR(20),
+	[Remark1] VARCHAR(200),
+	[Layer2] VARCHAR(20),
+	[WeldMethod2] VARCHAR(50),
+	[WeldGrade2] VARCHAR(20),
+	[WeldSpecifications2] VARCHAR(20),
+	[WeldCurrent2] VARCHAR(20),
+	[WeldVoltage2] VARCHAR(20),
+	[WeldSpeed2] VARCHAR(20),
+	[Remark2] VARCHAR(200),
+	[Layer3] VARCHAR(20),
+	[WeldMethod3] VARCHAR(50),
+	[WeldGrade3] VARCHAR(20),
+	[WeldSpecifications3] VARCHAR(20),
+	[WeldCurrent3] VARCHAR(20),
+	[WeldVoltage3] VARCHAR(20),
+	[WeldSpeed3] VARCHAR(20),
+	[Remark3] VARCHAR(200),
+	[CompileMan] VARCHAR(50),
+	[CompileDate] DATETIME(3),
+	[ExamineMan] VARCHAR(50),
+	[ExamineDate] DATETIME(3),
+	[ApprovalMan] VARCHAR(50),
+	[ApprovalDate] DATETIME(3),
+	[State] CHAR(1),
+	[Layer4] VARCHAR(20),
+	[WeldMethod4] VARCHAR(50),
+	[WeldGrade4] VARCHAR(20),
+	[WeldSpecifications4] VARCHAR(20),
+	[WeldCurrent4] VARCHAR(20),
+	[WeldVoltage4] VARCHAR(20),
+	[WeldSpeed4] VARCHAR(20),
+	[Remark4] VARCHAR(200),
+	[Layer5] VARCHAR(20),
+	[WeldMethod5] VARCHAR(50),
+	[WeldGrade5] VARCHAR(20),
+	[WeldSpecifications5] VARCHAR(20),
+	[WeldCurrent5] VARCHAR(20),
+	[WeldVoltage5] VARCHAR(20),
+	[WeldSpeed5] VARCHAR(20),
+	[Remark5] VARCHAR(200),
+	[Layer6] VARCHAR(20),
+	[WeldMethod6] VARCHAR(50),
+	[WeldGrade6] VARCHAR(20),
+	[WeldSpecifications6] VARCHAR(20),
+	[WeldCurrent6] VARCHAR(20),
+	[WeldVoltage6] VARCHAR(20),
+	[WeldSpeed6] VARCHAR(20),
+	[Remark6] VARCHAR(200),
+	[WeldingProcedureCode] VARCHAR(50),
+	PRIMARY KEY ([WeldingProcessCardId])
+);
+
+CREATE TABLE [HJGL_WeldingProcedure_WeldRepairCard] (
+	[WeldRepairCardId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[WeldRepairCardCode] VARCHAR(50),
+	[JOT_ID] VARCHAR(50),
+	[CHT_RepairLocation] VARCHAR(20),
+	[RepairPart] VARCHAR(50),
+	[RepairLength] VARCHAR(50),
+	[WeldingProcedureCode] VARCHAR(50),
+	[RepairNum] VARCHAR(50),
+	[Grade1] VARCHAR(50),
+	[Specifications1] VARCHAR(50),
+	[BakingSpecifications1] VARCHAR(50),
+	[Time1] VARCHAR(50),
+	[Dosage1] VARCHAR(50),
+	[Grade2] VARCHAR(50),
+	[Specifications2] VARCHAR(50),
+	[BakingSpecifications2] VARCHAR(50),
+	[Time2] VARCHAR(50),
+	[Dosage2] VARCHAR(50),
+	[Grade3] VARCHAR(50),
+	[Specifications3] VARCHAR(50),
+	[BakingSpecifications3] VARCHAR(50),
+	[Time3] VARCHAR(50),
+	[Dosage3] VARCHAR(50),
+	[Grade4] VARCHAR(50),
+	[Specifications4] VARCHAR(50),
+	[BakingSpecifications4] VARCHAR(50),
+	[Time4] VARCHAR(50),
+	[Dosage4] VARCHAR(50),
+	[RepairStep1] VARCHAR(500),
+	[RepairStep2] VARCHAR(500),
+	[RepairStep3] VARCHAR(500),
+	[RepairStep4] VARCHAR(500),
+	[RepairStep5] VARCHAR(500),
+	[Layer1] VARCHAR(50),
+	[WeldMethod1] VARCHAR(50),
+	[PowerPolarity1] VARCHAR(50),
+	[WeldGrade1] VARCHAR(50),
+	[Dia1] VARCHAR(50),
+	[PreTemp1] VARCHAR(50),
+	[LayerTemp1] VARCHAR(50),
+	[Current1] VARCHAR(50),
+	[Voltage1] VARCHAR(50),
+	[Speed1] VARCHAR(50),
+	[AfterTemp1] VARCHAR(50),
+	[Layer2] VARCHAR(50),
+	[WeldMethod2] VARCHAR(50),
+	[PowerPolarity2] VARCHAR(50),
+	[WeldGrade2] VARCHAR(50),
+	[Dia2] VARCHAR(50),
+	[PreTemp2] VARCHAR(50),
+	[LayerTemp2] VARCHAR(50),
+	[Current2] VARCHAR(50),
+	[Voltage2] VARCHAR(50),
+	[Speed2] VARCHAR(50),
+	[AfterTemp2] VARCHAR(50),
+	[Layer3] VARCHAR(50),
+	[WeldMethod3] VARCHAR(50),
+	[PowerPolarity3] VARCHAR(50),
+	[WeldGrade3] VARCHAR(50),
+	[Dia3] VARCHAR(50),
+	[PreTemp3] VARCHAR(50),
+	[LayerTemp3] VARCHAR(50),
+	[Current3] VARCHAR(50),
+	[Voltage3] VARCHAR(50),
+	[Speed3] VARCHAR(50),
+	[AfterTemp3] VARCHAR(50),
+	[Layer4] VARCHAR(50),
+	[WeldMethod4] VARCHAR(50),
+	[PowerPolarity4] VARCHAR(50),
+	[WeldGrade4] VARCHAR(50),
+	[Dia4] VARCHAR(50),
+	[PreTemp4] VARCHAR(50),
+	[LayerTemp4] VARCHAR(50),
+	[Current4] VARCHAR(50),
+	[Voltage4] VARCHAR(50),
+	[Speed4] VARCHAR(50),
+	[AfterTemp4] VARCHAR(50),
+	[Layer5] VARCHAR(50),
+	[WeldMethod5] VARCHAR(50),
+	[PowerPolarity5] VARCHAR(50),
+	[WeldGrade5] VARCHAR(50),
+	[Dia5] VARCHAR(50),
+	[PreTemp5] VARCHAR(50),
+	[LayerTemp5] VARCHAR(50),
+	[Current5] VARCHAR(50),
+	[Voltage5] VARCHAR(50),
+	[Speed5] VARCHAR(50),
+	[AfterTemp5] VARCHAR(50),
+	[Layer6] VARCHAR(50),
+	[WeldMethod6] VARCHAR(50),
+	[PowerPolarity6] VARCHAR(50),
+	[WeldGrade6] VARCHAR(50),
+	[Dia6] VARCHAR(50),
+	[PreTemp6] VARCHAR(50),
+	[LayerTemp6] VARCHAR(50),
+	[Current6] VARCHAR(50),
+	[Voltage6] VARCHAR(50),
+	[Speed6] VARCHAR(50),
+	[AfterTemp6] VARCHAR(50),
+	[CompileMan] VARCHAR(50),
+	[CompileDate] DATETIME(3),
+	[ExamineMan] VARCHAR(50),
+	[ExamineDate] DATETIME(3),
+	[Flag] CHAR(1),
+	PRIMARY KEY ([WeldRepairCardId])
+);
+
+CREATE TABLE [OAM_UesrQualified] (
+	[MIDWelder_ID] BIGINT NOT NULL AUTO_INCREMENT,
+	[MIDWelder_Code] VARCHAR(20),
+	[MIDWelder_Name] VARCHAR(40),
+	[MIDWelder_QualifiedProjectCode] VARCHAR(100),
+	[MIDWelder_LimitDate] DATETIME(3),
+	[MIDWelder_OAID] VARCHAR(100),
+	[IsSync] TINYINT(1),
+	[MIDWelder_jjsy] VARCHAR(100),
+	[MIDWelder_sfxgjgbl] TINYINT(1),
+	[MIDWelder_jjsybl] TINYINT(1),
+	PRIMARY KEY ([MIDWelder_ID])
+);
+
+CREATE TABLE [OAM_Unit] (
+	[OAM_ID] INT NOT NULL AUTO_INCREMENT,
+	[OAM_OAunit] VARCHAR(50),
+	[OAM_UnitID] VARCHAR(50),
+	[OAM_Userunit] VARCHAR(50),
+	PRIMARY KEY ([OAM_ID])
+);
+
+CREATE TABLE [OAM_User] (
+	[MID_WorkID] BIGINT NOT NULL AUTO_INCREMENT,
+	[MID_Unit] VARCHAR(50),
+	[MID_Code] VARCHAR(20),
+	[MID_Name] VARCHAR(40),
+	[MID_Sex] CHAR(1),
+	[MID_WordCode] VARCHAR(20),
+	[MID_IdentityCard] VARCHAR(18) NOT NULL,
+	[MID_IfOnGuard] TINYINT(1),
+	[MID_Remark] VARCHAR(500),
+	[IsSync] TINYINT(1),
+	[MID_WeldingWire] DECIMAL(6,0),
+	[MID_HanTiao] DECIMAL(6,0),
+	PRIMARY KEY ([MID_IdentityCard]),
+	UNIQUE KEY ([MID_WorkID])
+);
+
+CREATE TABLE [Project_Installation] (
+	[InstallationId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50) NOT NULL,
+	[InstallationCode] VARCHAR(50),
+	[InstallationName] VARCHAR(50),
+	[ACycle] INT,
+	[BCycle] INT,
+	[CCycle] INT,
+	[StartDate] DATETIME(3),
+	[EndDate] DATETIME(3),
+	[Weights] DECIMAL(9,2),
+	[WeightsMoney] DECIMAL(19,4),
+	[IsUsed] TINYINT(1),
+	[Def] VARCHAR(300),
+	[SortIndex] INT,
+	PRIMARY KEY ([InstallationId])
+);
+
+CREATE TABLE [Project_RoleButtonPower] (
+	[ButtonPowerID] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[RoleId] VARCHAR(50),
+	[MenuId] VARCHAR(50),
+	[ButtonToMenuId] VARCHAR(50),
+	PRIMARY KEY ([ButtonPowerID])
+);
+
+CREATE TABLE [Project_RolePower] (
+	[RolePowerId] VARCHAR(50) NOT NULL,
+	[RoleId] VARCHAR(50) NOT NULL,
+	[MenuId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50) NOT NULL,
+	PRIMARY KEY ([RolePowerId])
+);
+
+CREATE TABLE [Project_Sys_Set] (
+	[SetId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50) NOT NULL,
+	[SetName] VARCHAR(50),
+	[IsAuto] TINYINT(1),
+	[SetValue] VARCHAR(50),
+	PRIMARY KEY ([SetId], [ProjectId])
+);
+
+CREATE TABLE [Project_Unit] (
+	[ProjectUnitId] VARCHAR(50) NOT NULL,
+	[UnitId] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[UnitType] VARCHAR(20),
+	[WorkAreaId] VARCHAR(50),
+	[InTime] DATETIME(3),
+	[OutTime] DATETIME(3),
+	[ProjectRange] VARCHAR(500),
+	[Phone] VARCHAR(15),
+	PRIMARY KEY ([ProjectUnitId])
+);
+
+CREATE TABLE [Project_User] (
+	[ProjectUserId] VARCHAR(50) NOT NULL,
+	[UserId] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[RoleId] VARCHAR(50),
+	[IsPost] TINYINT(1),
+	[IsHeadMan] TINYINT(1),
+	PRIMARY KEY ([ProjectUserId])
+);
+
+CREATE TABLE [Project_UserButtonPower] (
+	[ButtonPowerID] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[UserId] VARCHAR(50),
+	[MenuId] VARCHAR(50),
+	[ButtonToMenuId] VARCHAR(50),
+	PRIMARY KEY ([ButtonPowerID])
+);
+
+CREATE TABLE [Project_UserPower] (
+	[UserPowerId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[UserId] VARCHAR(50),
+	[MenuId] VARCHAR(50) NOT NULL,
+	PRIMARY KEY ([UserPowerId])
+);
+
+CREATE TABLE [Project_Welder] (
+	[ProjectWelderId] VARCHAR(50) NOT NULL,
+	[WED_ID] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[IsSelected] TINYINT(1),
+	[SelectedMan] VARCHAR(50),
+	[IsApprove] TINYINT(1),
+	[ApproveMan] VARCHAR(50),
+	PRIMARY KEY ([ProjectWelderId])
+);
+
+CREATE TABLE [Project_WorkArea] (
+	[WorkAreaId] VARCHAR(50) NOT NULL,
+	[WorkAreaCode] VARCHAR(20) NOT NULL,
+	[WorkAreaName] VARCHAR(50),
+	[ProjectId] VARCHAR(50) NOT NULL,
+	[UnitId] VARCHAR(50),
+	[InstallationId] VARCHAR(50),
+	[Def] VARCHAR(400),
+	[SupervisorUnitId] VARCHAR(50),
+	PRIMARY KEY ([WorkAreaId])
+);
+
+CREATE TABLE [PV_BO_QualityRating] (
+	[QualityRatingId] VARCHAR(50) NOT NULL,
+	[FirstMethodId] VARCHAR(50),
+	[MethodId] VARCHAR(50),
+	[Remake] TINYINT(1),
+	[WeldingId] VARCHAR(50),
+	[FilmNum] VARCHAR(50),
+	[RepairTag] VARCHAR(50),
+	[Cack] TINYINT(1),
+	[NotFusion] TINYINT(1),
+	[NotPenetration] TINYINT(1),
+	[StripDefects] TINYINT(1),
+	[CircularDefects] TINYINT(1),
+	[DeepHoleDefects] TINYINT(1),
+	[RootsConcave] TINYINT(1),
+	[RootsBiteEdge] TINYINT(1),
+	[PseudoDefects] TINYINT(1),
+	[DefectLength] VARCHAR(50),
+	[DefectResult] CHAR(10),
+	[SignMan] VARCHAR(50),
+	[SignDate] DATETIME(3),
+	[Remark] VARCHAR(500),
+	[RemakeResult] VARCHAR(100),
+	[DetectLength] DECIMAL(18,2),
+	[PeakAmplitude] VARCHAR(50),
+	[DefectLocation] VARCHAR(50),
+	[DepthDefect] DECIMAL(18,2),
+	[IndicatingLength] DECIMAL(18,2),
+	[DefectHeight] DECIMAL(18,2),
+	[DefectsHighSide] DECIMAL(18,2),
+	[DefectSize] DECIMAL(18,2),
+	[DefectNature] VARCHAR(50),
+	[IsPass] VARCHAR(10),
+	[DefectRation] VARCHAR(50),
+	[RMaterial] TINYINT(1),
+	PRIMARY KEY ([QualityRatingId])
+);
+
+CREATE TABLE [PV_BO_RemakeReason] (
+	[RemakeId] VARCHAR(50) NOT NULL,
+	[QualityRatingId] VARCHAR(50),
+	[CheckMan] VARCHAR(50),
+	[TypeNum_Error] TINYINT(1),
+	[TypeNum_Defect] TINYINT(1),
+	[TypeNum_Position] TINYINT(1),
+	[TypeNum_Displacement] TINYINT(1),
+	[ImageQualityMeter_Error] TINYINT(1),
+	[ImageQualityMeter_Defect] TINYINT(1),
+	[RayField_Tilt] TINYINT(1),
+	[RayField_Whitehead] TINYINT(1),
+	[RayField_FocalLengthSmall] TINYINT(1),
+	[Blackness_TooHigh] TINYINT(1),
+	[Blackness_TooLow] TINYINT(1),
+	[EllipticalOpening_TooMuch] TINYINT(1),
+	[EllipticalOpening_TooSmall] TINYINT(1),
+	[NegativeOffset] TINYINT(1),
+	[Ghosting] TINYINT(1),
+	[LocationIsNot] TINYINT(1),
+	[PseudoDefects_Obstacles] TINYINT(1),
+	[PseudoDefects_Mark] TINYINT(1),
+	[BackScattering] TINYINT(1),
+	[FilmSensitizingScreen] TINYINT(1),
+	[WashPiece] TINYINT(1),
+	PRIMARY KEY ([RemakeId])
+);
+
+CREATE TABLE [PV_BO_WeldReportMain] (
+	[DReportID] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[UnitId] VARCHAR(50),
+	[ReportCode] VARCHAR(50),
+	[ReportDate] DATETIME(3),
+	[Remark] VARCHAR(100),
+	PRIMARY KEY ([DReportID])
+);
+
+CREATE TABLE [PV_CH_AgainHotInfo] (
+	[AgainId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[WeldingId] VARCHAR(50),
+	[RepairNum] INT,
+	[TrustType] INT,
+	PRIMARY KEY ([AgainId])
+);
+
+CREATE TABLE [PV_CH_HardProessResult] (
+	[HardProessResultId] VARCHAR(50) NOT NULL,
+	[HardProessItemId] VARCHAR(50),
+	[HotProessTrustId] VARCHAR(50),
+	[HotProessTrustItemId] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[HotId] VARCHAR(50),
+	[IsOK] INT,
+	[IsOK1] INT,
+	[IsOK2] INT,
+	[IsOK3] INT,
+	[ResultDate] DATETIME(3),
+	[Remark] VARCHAR(50),
+	PRIMARY KEY ([HardProessResultId])
+);
+
+CREATE TABLE [PV_CH_HardProessTrust] (
+	[HardProessTrustId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[HardProessTrustCode] VARCHAR(50),
+	[ProjectName] VARCHAR(100),
+	[ConstructionNo] VARCHAR(50),
+	[TrustUnitId] VARCHAR(50),
+	[TrstManId] VARCHAR(50),
+	[CreateDate] DATETIME(3),
+	[IsPrint] TINYINT(1),
+	[TrustType] CHAR(1),
+	[CreateId] VARCHAR(50),
+	[CreateTime] DATETIME(3),
+	PRIMARY KEY ([HardProessTrustId])
+);
+
+CREATE TABLE [PV_CH_HotProessResult] (
+	[HotProessResultId] VARCHAR(50) NOT NULL,
+	[HotProessTrustId] VARCHAR(50),
+	[HotProessTrustItemId] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[HotId] VARCHAR(50),
+	[HotProessCurveNo] VARCHAR(50),
+	[IsNeedHardTest] TINYINT(1),
+	[CompleteDate] DATETIME(3),
+	[IsOK] TINYINT(1),
+	[ProessTypes] VARCHAR(50),
+	[ResultDate] DATETIME(3),
+	[Remark] VARCHAR(50),
+	[HardProessTrustId] VARCHAR(50),
+	PRIMARY KEY ([HotProessResultId])
+);
+
+CREATE TABLE [PV_CH_HotProessTrust] (
+	[HotProessTrustId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[HotProessTrustCode] VARCHAR(50),
+	[ProjectName] VARCHAR(100),
+	[ConstructionNo] VARCHAR(50),
+	[TrustUnitId] VARCHAR(50),
+	[TrstManId] VARCHAR(50),
+	[CreateDate] DATETIME(3),
+	[IsPrint] TINYINT(1),
+	[CreateId] VARCHAR(50),
+	[CreateTime] DATETIME(3),
+	PRIMARY KEY ([HotProessTrustId])
+);
+
+CREATE TABLE [PV_CH_HotProessTrustItem] (
+	[HotProessTrustItemId] VARCHAR(50) NOT NULL,
+	[HotProessTrustId] VARCHAR(50),
+	[HotId] VARCHAR(50),
+	[ProessTypes] VARCHAR(50),
+	[TrustDate] DATETIME(3),
+	[Remark] VARCHAR(100),
+	[TrustType] INT,
+	[TrustItemID] VARCHAR(50),
+	[HardTestResultId] VARCHAR(50),
+	[HardRepairMark] VARCHAR(10),
+	[ProjectId] VARCHAR(50),
+	PRIMARY KEY ([HotProessTrustItemId])
+);
+
+CREATE TABLE [PV_CH_RepairItemRecord] (
+	[RepairItemRecordId] VARCHAR(50) NOT NULL,
+	[OldRepairItemRecordId] VARCHAR(50),
+	[FirstRepairItemRecordId] VARCHAR(50),
+	[RepairNum] INT,
+	[ProjectId] VARCHAR(50),
+	[WeldingId] VARCHAR(50),
+	[QualityRatingId] VARCHAR(50),
+	[DReportID] VARCHAR(50),
+	[FilmNum] VARCHAR(50),
+	[MethodId] VARCHAR(50),
+	[EntrustId] VARCHAR(50),
+	[EntrustCode] VARCHAR(50),
+	[RepairMark] VARCHAR(50),
+	[DefectNature] VARCHAR(50),
+	[DefectResult] CHAR(10),
+	[IsWeld] TINYINT(1),
+	[WmeId] VARCHAR(50),
+	[BackingWelderId] VARCHAR(1000),
+	[CoverWelderId] VARCHAR(1000),
+	[Confirmation] INT,
+	[WeldDate] DATETIME(3),
+	[ConstructionPerson] VARCHAR(50),
+	[ConfirmDate] DATETIME(3),
+	[FeedbackDate] DATETIME(3),
+	[NdtId] VARCHAR(50),
+	[SignMan] VARCHAR(50),
+	[SignDate] DATETIME(3),
+	[ReceiveMan] VARCHAR(50),
+	[ReceiveDate] DATETIME(3),
+	[IsPrint] TINYINT(1),
+	[PrintMan] VARCHAR(50),
+	[PrintDate] DATETIME(3),
+	[TrustRemark] VARCHAR(50),
+	[SerialNumber] VARCHAR(100),
+	PRIMARY KEY ([RepairItemRecordId])
+);
+
+CREATE TABLE [PV_CH_TestingReportPrint] (
+	[TestingReportPrintId] VARCHAR(50) NOT NULL,
+	[Specifications] VARCHAR(50),
+	[WeldingId] VARCHAR(50),
+	[RepairItemRecordId] VARCHAR(50),
+	[NdtId] VARCHAR(50),
+	[EntrustId] VARCHAR(50),
+	[ReportCode] VARCHAR(50),
+	[ContractUnitId] VARCHAR(50),
+	[RT_TechnicalGrade] VARCHAR(50),
+	[RT_FocalSize] VARCHAR(50),
+	[RT_TubeCurrent] VARCHAR(50),
+	[RT_SourceType] VARCHAR(50),
+	[RT_FilmDensity] VARCHAR(50),
+	[RT_DeveloperTemperature] VARCHAR(50),
+	[RT_DeveloperTime] VARCHAR(50),
+	[PT_SurfaceState] VARCHAR(50),
+	[PT_PenetrantGrade] VARCHAR(50),
+	[PT_CleaningGrade] VARCHAR(50),
+	[PT_ImagingGrade] VARCHAR(50),
+	[PT_OsmoticTemperature] VARCHAR(50),
+	[PT_ImposingMethod] VARCHAR(50),
+	[PT_ObservationMethod] VARCHAR(50),
+	[PT_SensitivityTestBlock] VARCHAR(50),
+	[PT_PermeationTime] VARCHAR(50),
+	[PT_ImagingTime] VARCHAR(50),
+	[MT_SurfaceState] VARCHAR(50),
+	[MT_SensitivityTestBlock] VARCHAR(50),
+	[MT_CurrentType] VARCHAR(50),
+	[MT_LiftingPower] VARCHAR(50),
+	[MT_MagnetizationTime] VARCHAR(50),
+	[MT_MagneticPowderType] VARCHAR(50),
+	[MT_Concentration] VARCHAR(50),
+	[MT_ImposingMethod] VARCHAR(50),
+	[UT_TechnicalGrade] VARCHAR(50),
+	[UT_DetectionSurface] VARCHAR(50),
+	[UT_SurfaceState] VARCHAR(50),
+	[UT_StandardTestBlock] VARCHAR(50),
+	[UT_ProbeType] VARCHAR(50),
+	[UT_SurfaceCompensation] VARCHAR(50),
+	[UT_ScanningRate] VARCHAR(50),
+	[UT_DetectionSensitivity] VARCHAR(50),
+	[UT_CouplingAgent] VARCHAR(50),
+	[Type] CHAR(10),
+	[Printer] VARCHAR(50),
+	[PrintTime] DATETIME(3),
+	[ProjectId] VARCHAR(50),
+	[TestingTime] VARCHAR(50),
+	[TransilluminationMode] VARCHAR(50),
+	[FilmModel] VARCHAR(50),
+	[IntensifyingWay] VARCHAR(50),
+	[TubeVoltage] VARCHAR(50),
+	[SourceActivity] VARCHAR(50),
+	[ImageQualityModel] VARCHAR(50),
+	[WireDiameterCode] VARCHAR(50),
+	[FocalLength] VARCHAR(50),
+	[ExposureTime] VARCHAR(50),
+	[EffectiveLength] VARCHAR(50),
+	[EquipmentCode] VARCHAR(50),
+	[EquipmentName] VARCHAR(50),
+	[JotyName] VARCHAR(50),
+	[MT_TestMethod] VARCHAR(50),
+	[HotProessState] VARCHAR(50),
+	[TestBlock] VARCHAR(50),
+	[PoleSpacing] VARCHAR(50),
+	[UT_StandardTestBlock2] VARCHAR(50),
+	[STE_ID] VARCHAR(50),
+	[STE_ID2] VARCHAR(50),
+	[WME_ID] VARCHAR(50),
+	PRIMARY KEY ([TestingReportPrintId])
+);
+
+CREATE TABLE [PV_DetectionTime] (
+	[Id] VARCHAR(50) NOT NULL,
+	[DetectionTime] VARCHAR(50),
+	[ProjectSoft] VARCHAR(20),
+	[Remark] VARCHAR(200),
+	[CreateId] VARCHAR(50),
+	[CreateTime] DATETIME(3),
+	PRIMARY KEY ([Id])
+);
+
+CREATE TABLE [PV_EntrustRecord] (
+	[Id] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[EntrustData] DATETIME(3),
+	[NdtId] VARCHAR(50),
+	[WmeId] VARCHAR(50),
+	[GrooveType] VARCHAR(50),
+	[TestStandardId] VARCHAR(50),
+	[EntrustNo] INT,
+	[EntrustCode] VARCHAR(50),
+	[EntrustType] INT,
+	[IsPrint] INT,
+	[PrinterId] VARCHAR(50),
+	[PrintTime] DATETIME(3),
+	[CreateId] VARCHAR(50),
+	[CreateTime] DATETIME(3),
+	PRIMARY KEY ([Id])
+);
+
+CREATE TABLE [PV_HardProessItem] (
+	[HardProessItemId] VARCHAR(50) NOT NULL,
+	[HardProessTrustId] VARCHAR(50),
+	[HotProessTrustItemId] VARCHAR(50),
+	[HotProessTrustId] VARCHAR(50),
+	[HardProessResultId] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[HotId] VARCHAR(50),
+	[WeldingCode] VARCHAR(50),
+	[TrustDate] DATETIME(3),
+	[Remark] VARCHAR(500),
+	[IsPrint] TINYINT(1),
+	[PrintDate] DATETIME(3),
+	PRIMARY KEY ([HardProessItemId])
+);
+
+CREATE TABLE [PV_ManagementMethod] (
+	[MethodId] VARCHAR(50) NOT NULL,
+	[NdtId] VARCHAR(50),
+	[NdtCode] VARCHAR(50),
+	[WeldingId] VARCHAR(50),
+	[EntrustStatus] INT,
+	[EntrustId] VARCHAR(50),
+	[EntrustCode] VARCHAR(100),
+	[EntrustPeople] VARCHAR(50),
+	[FilmingLocation] VARCHAR(50),
+	[Remarks] VARCHAR(200),
+	[EntrustData] DATETIME(3),
+	[DetectionStatus] INT,
+	[DetectionTimeId] VARCHAR(50),
+	[UnableCheck] TINYINT(1),
+	[UnableCheckReason] VARCHAR(100),
+	[FeedbackPeople] VARCHAR(50),
+	[FeedbackData] DATETIME(3),
+	[EquipmentId] VARCHAR(50),
+	[ShootMan] VARCHAR(50),
+	[ShootDate] DATETIME(3),
+	[ReportNoticeDate] DATETIME(3),
+	[CreateId] VARCHAR(50),
+	[CreateTime] DATETIME(3),
+	[Printer] VARCHAR(50),
+	[PrinterDate] DATETIME(3),
+	[SortField] INT NOT NULL,
+	PRIMARY KEY ([MethodId])
+);
+
+CREATE TABLE [PV_ReworkManagementMethod] (
+	[ReworkId] VARCHAR(50) NOT NULL,
+	[NdtId] VARCHAR(50),
+	[RepairItemRecordId] VARCHAR(50),
+	[NdtCode] VARCHAR(50),
+	[WeldingId] VARCHAR(50),
+	[EntrustStatus] INT,
+	[EntrustId] VARCHAR(50),
+	[EntrustCode] VARCHAR(100),
+	[EntrustPeople] VARCHAR(50),
+	[FilmingLocation] VARCHAR(50),
+	[Remarks] VARCHAR(200),
+	[EntrustData] DATETIME(3),
+	[DetectionStatus] INT,
+	[DetectionTimeId] VARCHAR(50),
+	[UnableCheck] TINYINT(1),
+	[UnableCheckReason] VARCHAR(100),
+	[DefectNature] VARCHAR(1000),
+	[FeedbackPeople] VARCHAR(50),
+	[FeedbackData] DATETIME(3),
+	[EquipmentId] VARCHAR(50),
+	[ShootMan] VARCHAR(50),
+	[ShootDate] DATETIME(3),
+	[ReportNoticeDate] DATETIME(3),
+	[Printer] VARCHAR(50),
+	[PrinterDate] DATETIME(3),
+	[CreateId] VARCHAR(50),
+	[CreateTime] DATETIME(3),
+	[SortField] INT NOT NULL,
+	PRIMARY KEY ([ReworkId])
+);
+
+CREATE TABLE [PV_TestMethod] (
+	[Ndt_Id] VARCHAR(50) NOT NULL,
+	[Ndt_NdtCode] VARCHAR(50),
+	[Ndt_NdtName] VARCHAR(50),
+	[Ndt_NdtrId] VARCHAR(50),
+	[Ndt_NdtrRate] INT,
+	[Ndt_Level] VARCHAR(5),
+	[Ndt_TestStandardId] VARCHAR(50),
+	[Ndt_TestStandardCode] VARCHAR(50),
+	[Ndt_Remarks] VARCHAR(200),
+	[Ndt_ProjectSoft] VARCHAR(5),
+	[Ndt_Create] VARCHAR(50),
+	[Ndt_CreateTime] DATETIME(3),
+	[Ndt_Sort] INT NOT NULL AUTO_INCREMENT,
+	PRIMARY KEY ([Ndt_Id]),
+	UNIQUE KEY ([Ndt_Sort])
+);
+
+CREATE TABLE [PV_WeldAppearanceRecord] (
+	[AppearanceId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[WeldingId] VARCHAR(50),
+	[WeldingCode] VARCHAR(50),
+	[MaxStaggerEdge] DECIMAL(18,2),
+	[MaxAngularity] DECIMAL(18,2),
+	[MaxUndercutDepth] DECIMAL(18,2),
+	[MaxUndercutLength] DECIMAL(18,2),
+	[MaxContinuousLength] DECIMAL(18,2),
+	[WeldLegHeigth] DECIMAL(18,2),
+	[InspectConclusion] VARCHAR(50),
+	[InspectTime] DATETIME(3),
+	[CreateId] VARCHAR(50),
+	[CreateTime] DATETIME(3),
+	PRIMARY KEY ([AppearanceId])
+);
+
+CREATE TABLE [PV_WeldInformation] (
+	[WeldingId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[WeldingCode] VARCHAR(50),
+	[DReportID] VARCHAR(50),
+	[TextureMaterial1] VARCHAR(50),
+	[TextureMaterial2] VARCHAR(50),
+	[WeldLength] VARCHAR(50),
+	[WeldUnit] INT,
+	[GrooveType] VARCHAR(50),
+	[Thickness] VARCHAR(20),
+	[HeatTreatmentType] VARCHAR(100),
+	[UnitId] VARCHAR(50),
+	[JointDesc] VARCHAR(50),
+	[Negative] VARCHAR(50),
+	[RepairMark] VARCHAR(20),
+	[WmeId] VARCHAR(50),
+	[BackingWelderId] VARCHAR(1000),
+	[CoverWelderId] VARCHAR(1000),
+	[Confirmation] INT,
+	[QualifiedStatus] INT,
+	[QualifiedDate] DATETIME(3),
+	[QualifiedClerkId] VARCHAR(50),
+	[RT_TrustCode] VARCHAR(30),
+	[RT_TrustDate] DATETIME(3),
+	[RT_States] VARCHAR(20),
+	[RTFeedbackDate] DATETIME(3),
+	[RT_FilmNum] INT,
+	[RT1_RepairFilmNum] INT,
+	[RT2_RepairFilmNum] INT,
+	[RT3_RepairFilmNum] INT,
+	[RT1_RepairFilm] VARCHAR(1000),
+	[RT2_RepairFilm] VARCHAR(1000),
+	[RT3_RepairFilm] VARCHAR(1000),
+	[PT_TrustCode] VARCHAR(30),
+	[PT_TrustDate] DATETIME(3),
+	[PT_States] VARCHAR(20),
+	[MT_TrustCode] VARCHAR(30),
+	[MT_TrustDate] DATETIME(3),
+	[MT_States] VARCHAR(20),
+	[UT_TrustCode] VARCHAR(30),
+	[UT_TrustDate] DATETIME(3),
+	[UT_States] VARCHAR(20),
+	[PAUT_TrustCode] VARCHAR(30),
+	[PAUT_TrustDate] DATETIME(3),
+	[PAUT_States] VARCHAR(20),
+	[TOFD_TrustCode] VARCHAR(30),
+	[TOFD_TrustDate] DATETIME(3),
+	[TOFD_States] VARCHAR(20),
+	[HotProessTrustDate] DATETIME(3),
+	[HotProessResultOK] TINYINT(1),
+	[HotResultDate] DATETIME(3),
+	[HardProessTrustDate] DATETIME(3),
+	[HardProessResultOK] TINYINT(1),
+	[HardResultDate] DATETIME(3),
+	[PTIsRepair1] TINYINT(1),
+	[PTIsRepair2] TINYINT(1),
+	[PTIsRepair3] TINYINT(1),
+	[MTIsRepair1] TINYINT(1),
+	[MTIsRepair2] TINYINT(1),
+	[MTIsRepair3] TINYINT(1),
+	[UTIsRepair1] TINYINT(1),
+	[UTIsRepair2] TINYINT(1),
+	[UTIsRepair3] TINYINT(1),
+	[TOFDIsRepair1] TINYINT(1),
+	[TOFDIsRepair2] TINYINT(1),
+	[TOFDIsRepair3] TINYINT(1),
+	[PAUTIsRepair1] TINYINT(1),
+	[PAUTIsRepair2] TINYINT(1),
+	[PAUTIsRepair3] TINYINT(1),
+	[HotReportId] VARCHAR(50),
+	[IsProess] TINYINT(1),
+	[IsRepairHot] TINYINT(1),
+	[R_Material] INT,
+	[CreateId] VARCHAR(50),
+	[CreateTime] DATETIME(3),
+	[SortField] INT NOT NULL AUTO_INCREMENT,
+	PRIMARY KEY ([WeldingId]),
+	UNIQUE KEY ([SortField])
+);
+
+CREATE TABLE [Sp_WelderOKRate] (
+	[RateId] VARCHAR(50) NOT NULL,
+	[WED_ID] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[UnitId] VARCHAR(50),
+	[Years] VARCHAR(4),
+	[Months] VARCHAR(2),
+	[TotalFilmNum] INT,
+	[OneToatalFilmNum] INT,
+	[OneToatalJointNum] INT,
+	[OnePassFilmNum] INT,
+	[OnePassJointNum] INT,
+	[OneRepairFilmNum] INT,
+	[TwoRepairFilmNum] INT,
+	[ThreeRepairFilmNum] INT,
+	[CRepairFilmNum] INT,
+	[NoRepairFilmNum] INT,
+	[KPassFilmNum] INT,
+	[RMaterialFilmNum] INT,
+	[OKRate] DECIMAL(6,2),
+	[OKJointRate] DECIMAL(6,2),
+	[Remark] VARCHAR(500),
+	PRIMARY KEY ([RateId])
+);
+
+CREATE TABLE [Sp_WelderOKRateStatistics] (
+	[RateId] VARCHAR(50) NOT NULL,
+	[WED_ID] VARCHAR(50),
+	[UnitId] VARCHAR(50),
+	[Years] VARCHAR(4),
+	[Months] VARCHAR(2),
+	[TotalFilmNum] INT,
+	[OneToatalFilmNum] INT,
+	[OnePassFilmNum] INT,
+	[OneRepairFilmNum] INT,
+	[TwoRepairFilmNum] INT,
+	[ThreeRepairFilmNum] INT,
+	[CRepairFilmNum] INT,
+	[NoRepairFilmNum] INT,
+	[KPassFilmNum] INT,
+	[RMaterialFilmNum] INT,
+	[OKRate] DECIMAL(6,2),
+	[Remark] VARCHAR(500),
+	PRIMARY KEY ([RateId])
+);
+
+CREATE TABLE [Sys_ButtonPower] (
+	[ButtonPowerId] VARCHAR(50) NOT NULL,
+	[RoleId] VARCHAR(50),
+	[MenuId] VARCHAR(50),
+	[ButtonToMenuId] VARCHAR(50),
+	PRIMARY KEY ([ButtonPowerId])
+);
+
+CREATE TABLE [Sys_Const] (
+	[ID] VARCHAR(50) NOT NULL,
+	[ConstValue] VARCHAR(50),
+	[ConstText] VARCHAR(100),
+	[GroupId] VARCHAR(50),
+	[SortIndex] INT,
+	PRIMARY KEY ([ID])
+);
+
+CREATE TABLE [Sys_ErrLogInfo] (
+	[ErrLogId] VARCHAR(50) NOT NULL,
+	[ErrLog] LONGTEXT,
+	[CreateDate] DATETIME(3),
+	PRIMARY KEY ([ErrLogId])
+);
+
+CREATE TABLE [Sys_Log] (
+	[LogId] VARCHAR(50) NOT NULL,
+	[UserId] VARCHAR(50),
+	[OperationTime] DATETIME(3),
+	[OperationLog] VARCHAR(500),
+	PRIMARY KEY ([LogId])
+);
+
+CREATE TABLE [Sys_Menu] (
+	[MenuId] VARCHAR(50) NOT NULL,
+	[MenuName] VARCHAR(50),
+	[Url] VARCHAR(200),
+	[SuperMenu] VARCHAR(50),
+	PRIMARY KEY ([MenuId])
+);
+
+CREATE TABLE [Sys_Query] (
+	[QueryId] VARCHAR(50) NOT NULL,
+	[MenuId] VARCHAR(50),
+	[QueryName] VARCHAR(50),
+	PRIMARY KEY ([QueryId])
+);
+
+CREATE TABLE [Sys_Role] (
+	[RoleId] VARCHAR(50) NOT NULL,
+	[RoleName] VARCHAR(50),
+	PRIMARY KEY ([RoleId])
+);
+
+CREATE TABLE [Sys_RolePower] (
+	[RolePowerId] VARCHAR(50) NOT NULL,
+	[RoleId] VARCHAR(50),
+	[MenuId] VARCHAR(50),
+	PRIMARY KEY ([RolePowerId])
+);
+
+CREATE TABLE [Sys_System] (
+	[SystemId] VARCHAR(50) NOT NULL,
+	[SystemName] VARCHAR(50),
+	PRIMARY KEY ([SystemId])
+);
+
+CREATE TABLE [Sys_User] (
+	[UserId] VARCHAR(50) NOT NULL,
+	[Account] VARCHAR(50),
+	[UserCode] VARCHAR(50),
+	[Password] VARCHAR(50),
+	[UserName] VARCHAR(20),
+	[RoleId] VARCHAR(50),
+	[IsPost] TINYINT(1),
+	[UnitId] VARCHAR(50),
+	[DepartId] VARCHAR(50),
+	[IsHeadMan] TINYINT(1),
+	[EmailPassword] VARCHAR(50),
+	[Email] VARCHAR(50),
+	[LoginProjectId] VARCHAR(50),
+	[LoginSystemId] VARCHAR(50),
+	[AllowLoginSystem] VARCHAR(50),
+	[Phone] VARCHAR(50),
+	[deviceId] VARCHAR(50),
+	[SignatureUrl] VARCHAR(500),
+	PRIMARY KEY ([UserId])
+);
+
+CREATE TABLE [Sys_UserShowColumns] (
+	[ShowColumnId] VARCHAR(50) NOT NULL,
+	[UserId] VARCHAR(50),
+	[Columns] VARCHAR(500),
+	[ShowType] CHAR(10),
+	PRIMARY KEY ([ShowColumnId])
+);
+
+CREATE TABLE [Weld_ProjectPlan] (
+	[ProjectPlanId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[WeldId] VARCHAR(50),
+	[PlanAmount] DECIMAL(9,3),
+	[WeldRequire] VARCHAR(50),
+	[Remark] VARCHAR(100),
+	PRIMARY KEY ([ProjectPlanId])
+);
+
+CREATE TABLE [Weld_RecycleMat] (
+	[RecycleMatId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[UsePosition] VARCHAR(50),
+	[WeldId] VARCHAR(50),
+	[UsingMatId] VARCHAR(50),
+	[UsingPlanId] VARCHAR(50),
+	[RecycleAmount] DECIMAL(9,3),
+	[UsingAmount] DECIMAL(9,3),
+	[RecycleMan] VARCHAR(50),
+	[RecycleDate] DATETIME(3),
+	[StockMan] VARCHAR(50),
+	[Warrantybook] VARCHAR(50),
+	[Number] VARCHAR(50),
+	[IsWelderConfirm] TINYINT(1),
+	[IsStoreManConfirm] TINYINT(1),
+	[ReturnMat] DECIMAL(9,3),
+	[ReturnMatTop] INT,
+	PRIMARY KEY ([RecycleMatId])
+);
+
+CREATE TABLE [Weld_RecycleMatTop] (
+	[RecycleMatTopId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[UsePosition] VARCHAR(50),
+	[WeldId] VARCHAR(50),
+	[UsingPlanId] VARCHAR(50),
+	[RecycleAmount] INT,
+	[RecycleMan] VARCHAR(50),
+	[RecycleDate] DATETIME(3),
+	[StockMan] VARCHAR(50),
+	[Moneys] INT,
+	[IsWelderConfirm] TINYINT(1),
+	[IsStoreManConfirm] TINYINT(1),
+	[UsingMatId] VARCHAR(50),
+	PRIMARY KEY ([RecycleMatTopId])
+);
+
+CREATE TABLE [Weld_Specifications] (
+	[SpecificationsId] VARCHAR(50) NOT NULL,
+	[Specifications] VARCHAR(50),
+	[WeldTypeId] VARCHAR(50),
+	[Remark] VARCHAR(500),
+	[MaxUsingNum] DECIMAL(6,1),
+	[CreateMan] VARCHAR(50),
+	[ModifyMan] VARCHAR(50),
+	PRIMARY KEY ([SpecificationsId])
+);
+
+CREATE TABLE [Weld_StockIn] (
+	[StockInId] VARCHAR(50) NOT NULL,
+	[WeldId] VARCHAR(50),
+	[Amount] DECIMAL(9,3),
+	[Weight] DECIMAL(9,3),
+	[UsingAmount] DECIMAL(9,3),
+	[Materialman] VARCHAR(50),
+	[InStockDate] DATETIME(3),
+	[IsReview] TINYINT(1),
+	[ReviewMan] VARCHAR(50),
+	[ReviewDate] DATETIME(3),
+	[ReviewResult] CHAR(1),
+	[Warrantybook] VARCHAR(50),
+	[AttachUrl] VARCHAR(500),
+	[SupplierId] VARCHAR(50),
+	[Flag] CHAR(1),
+	[HeartNo] VARCHAR(50),
+	[Number] VARCHAR(50),
+	[UnitStoreId] VARCHAR(50),
+	[RecycleAmount] DECIMAL(9,3),
+	[RecycleWeight] DECIMAL(9,3),
+	[MoveInStoreId] VARCHAR(50),
+	[MoveInManId] VARCHAR(50),
+	[MoveInDate] DATETIME(3),
+	[IsSure] TINYINT(1),
+	[SureMan] VARCHAR(50),
+	PRIMARY KEY ([StockInId])
+);
+
+CREATE TABLE [Weld_StockInit] (
+	[StockInitId] VARCHAR(50) NOT NULL,
+	[WeldId] VARCHAR(50),
+	[Amount] DECIMAL(9,3),
+	[Weight] DECIMAL(9,3),
+	PRIMARY KEY ([StockInitId])
+);
+
+CREATE TABLE [Weld_Storeman] (
+	[StoremanId] VARCHAR(50) NOT NULL,
+	[UserId] VARCHAR(50),
+	[StoreCode] VARCHAR(50),
+	[StoreName] VARCHAR(50),
+	[IdentityCard] VARCHAR(18),
+	[MyFinger] LONGTEXT,
+	[SignatureUrl] VARCHAR(500),
+	[IsFaceTrain] TINYINT(1),
+	PRIMARY KEY ([StoremanId])
+);
+
+CREATE TABLE [Weld_Supplier] (
+	[SupplierId] VARCHAR(50) NOT NULL,
+	[SupplierCode] VARCHAR(50),
+	[SupplierName] VARCHAR(50),
+	[ContactMan] VARCHAR(20),
+	[ContactPhone] VARCHAR(50),
+	PRIMARY KEY ([SupplierId])
+);
+
+CREATE TABLE [Weld_UnitStore] (
+	[UnitStoreId] VARCHAR(50) NOT NULL,
+	[UnitId] VARCHAR(50),
+	[UnitStoreCode] VARCHAR(50),
+	[UnitStoreName] VARCHAR(50),
+	[StorePosition] VARCHAR(150),
+	[IsUse] TINYINT(1),
+	PRIMARY KEY ([UnitStoreId])
+);
+
+CREATE TABLE [Weld_UsingMat] (
+	[UsingMatId] VARCHAR(50) NOT NULL,
+	[ProjectId] VARCHAR(50),
+	[UsePosition] VARCHAR(50),
+	[WeldId] VARCHAR(50),
+	[UsingPlanId] VARCHAR(50),
+	[Amount] DECIMAL(9,3),
+	[UsingMan] VARCHAR(50),
+	[UsingDate] DATETIME(3),
+	[StoreMan] VARCHAR(50),
+	[Warrantybook] VARCHAR(50),
+	[Number] VARCHAR(50),
+	[IsWelderConfirm] TINYINT(1),
+	[IsStoreManConfirm] TINYINT(1),
+	[ReturnMat] DECIMAL(9,3),
+	[ReturnMatTop] INT,
+	[StockInId] VARCHAR(50),
+	[IsClose] TINYINT(1),
+	[IsOnTime] TINYINT(1),
+	[TwoAmount] DECIMAL(9,3),
+	PRIMARY KEY ([UsingMatId])
+);
+
+CREATE TABLE [Weld_UsingPlan] (
+	[UsingPlanId] VARCHAR(50) NOT NULL,
+	[WeldId] VARCHAR(50),
+	[ProjectId] VARCHAR(50),
+	[UsePosition] VARCHAR(50),
+	[Amount] DECIMAL(9,3),
+	[UsingManOne] VARCHAR(50),
+	[UsingManTwo] VARCHAR(50),
+	[InPutDate] DATETIME(3),
+	[CancelDate] DATETIME(3),
+	[IsCancel] TINYINT(1),
+	[IsFinish] TINYINT(1),
+	[FinishMan] VARCHAR(50),
+	[OrderTime] VARCHAR(50),
+	[OrderDate] DATETIME(3),
+	[CancelResult] VARCHAR(100),
+	[IsSubmit] TINYINT(1),
+	[UsingUnit] VARCHAR(50),
+	[TeamGroupId] VARCHAR(50),
+	[STE_ID] VARCHAR(500),
+	[STE_Name] VARCHAR(500),
+	[IsNeedConfirm] TINYINT(1),
+	[InPutMan] VARCHAR(50),
+	[IsSteelStru] TINYINT(1),
+	PRIMARY KEY ([UsingPlanId])
+);
+
+CREATE TABLE [Weld_WeldInfo] (
+	[WeldId] VARCHAR(50) NOT NULL,
+	[WeldCode] VARCHAR(50),
+	[WeldName] VARCHAR(50),
+	[WeldSpec] VARCHAR(50),
+	[WeldTypeId] VARCHAR(50),
+	[ConvertValue] DECIMAL(9,4),
+	[WarnAmount] DECIMAL(9,3),
+	[SteelType] VARCHAR(10),
+	[CreateMan] VARCHAR(50),
+	[ModifyMan] VARCHAR(50),
+	PRIMARY KEY ([WeldId])
+);
+
+CREATE TABLE [Weld_WeldType] (
+	[WeldTypeId] VARCHAR(50) NOT NULL,
+	[WeldTypeName] VARCHAR(20),
+	[WeldUnit] VARCHAR(10),
+	[Remark] VARCHAR(100),
+	PRIMARY KEY ([WeldTypeId])
+);
+
+CREATE TABLE [WeldRecordIn] (
+	[WeldRecordInId] VARCHAR(50) NOT NULL,
+	[WelderId] VARCHAR(50),
+	[WeldMothed] VARCHAR(50),
+	[QualifiedProjectCode] VARCHAR(500),
+	[WeldingDate] DATETIME(3),
+	[ProjectCode] VARCHAR(50),
+	[WeldJoint] VARCHAR(50),
+	PRIMARY KEY ([WeldRecordInId])
+);
+
