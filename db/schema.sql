@@ -3195,3 +3195,579 @@ CREATE TABLE [WeldRecordIn] (
 	PRIMARY KEY ([WeldRecordInId])
 );
 
+-- Views
+
+-- Joints with their pipeline, work area, steel, welders (codes), method, service, weld report, first trust code and weld materials.
+CREATE VIEW [HJGL_V_JOINTVIEW] AS
+SELECT
+	j.[ProjectId] AS [ProjectId],
+	a.[WorkAreaId] AS [WorkAreaId],
+	a.[WorkAreaCode] AS [WorkAreaCode],
+	i.[ISO_IsoNo] AS [ISO_ISONO],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	j.[JOT_Dia] AS [JOT_Dia],
+	j.[JOT_Sch] AS [JOT_Sch],
+	j.[JOT_FactSch] AS [JOT_FactSch],
+	s.[STE_Name] AS [STE_NAME],
+	cw.WED_Code AS [JOT_CellWelder],
+	fw.WED_Code AS [JOT_FloorWelder],
+	m.[WME_Name] AS [WME_Name],
+	sv.[SER_Name] AS [SER_NAME],
+	r.[JOT_WeldDate] AS [JOT_WeldDate],
+	r.[JOT_DailyReportNo] AS [JOT_DailyReportNo],
+	(SELECT MIN(t.CH_TrustCode) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID WHERE ti.JOT_ID = j.JOT_ID) AS [CH_TRUSTCODE1],
+	j.[IS_Proess] AS [IS_Proess],
+	j.[JOT_Size] AS [JOT_Size],
+	wm.[WMT_MatCode] AS [WMT_MatCode],
+	wm.[WMT_MatName] AS [WMT_Matname],
+	hs.WMT_MatCode AS [hsCode],
+	hs.WMT_MatName AS [hsname],
+	j.[JOT_JointDesc] AS [JOT_JointDesc]
+FROM HJGL_PW_JointInfo j
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder
+LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = j.JOT_FloorWelder
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = j.WME_ID
+LEFT JOIN HJGL_BS_Service sv ON sv.SER_ID = i.SER_ID
+LEFT JOIN HJGL_BO_WeldReportMain r ON r.DReportID = j.DReportID
+LEFT JOIN HJGL_BS_WeldMaterial wm ON wm.WMT_ID = j.JOT_WeldMat
+LEFT JOIN HJGL_BS_WeldMaterial hs ON hs.WMT_ID = j.JOT_WeldSilk;
+
+-- Pipelines with their service, steel, class and material standard; total diameter-inches and number of joints from the joints.
+CREATE VIEW [HJGL_View_IsoInfo] AS
+SELECT
+	i.[ISO_ID] AS [ISO_ID],
+	i.[BSU_ID] AS [BSU_ID],
+	i.[ProjectId] AS [ProjectId],
+	i.[SER_ID] AS [SER_ID],
+	sv.SER_Name AS [SERName],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	(SELECT SUM(x.JOT_Size) FROM HJGL_PW_JointInfo x WHERE x.ISO_ID = i.ISO_ID) AS [ISO_TotalDin],
+	i.[ISO_Insulator] AS [ISO_Insulator],
+	i.[STE_ID] AS [STE_ID],
+	s.STE_Code AS [STECode],
+	i.[ISO_Executive] AS [ISO_Executive],
+	i.Specification AS [ISO_Specification],
+	i.[ISO_Modifier] AS [ISO_Modifier],
+	i.[ISO_ModifyDate] AS [ISO_ModifyDate],
+	i.[ISO_Creator] AS [ISO_Creator],
+	i.[ISO_CreateDate] AS [ISO_CreateDate],
+	(SELECT COUNT(*) FROM HJGL_PW_JointInfo x WHERE x.ISO_ID = i.ISO_ID) AS [ISO_JointQty],
+	i.[ISO_DesignPress] AS [ISO_DesignPress],
+	i.[ISO_DesignTemperature] AS [ISO_DesignTemperature],
+	i.[ISO_TestPress] AS [ISO_TestPress],
+	i.[ISO_TestTemperature] AS [ISO_TestTemperature],
+	c.ISC_IsoName AS [IDName],
+	i.[ISO_Remark] AS [ISO_Remark],
+	i.[MaterialStandardId] AS [MaterialStandardId],
+	i.[PressureTestPackageNo] AS [PressureTestPackageNo],
+	i.[OperatingPressure] AS [OperatingPressure],
+	i.[OperatingTemperature] AS [OperatingTemperature],
+	i.[PipeLineClass] AS [PipeLineClass],
+	i.[PipeLineLength] AS [PipeLineLength],
+	i.[LeakageTest] AS [LeakageTest],
+	i.[TestCategoryNum] AS [TestCategoryNum],
+	ms.[MaterialStandardCode] AS [MaterialStandardCode]
+FROM HJGL_PW_IsoInfo i
+LEFT JOIN HJGL_BS_Service sv ON sv.SER_ID = i.SER_ID
+LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = i.STE_ID
+LEFT JOIN HJGL_BS_IsoClass c ON c.ISC_ID = i.ISC_ID
+LEFT JOIN HJGL_BS_MaterialStandard ms ON ms.MaterialStandardId = i.MaterialStandardId;
+
+-- Pipelines with unit, service, steel and work area; total diameter-inches, joint count, and whether any joint needs heat treatment.
+CREATE VIEW [HJGL_View_IsoinfoView] AS
+SELECT
+	i.[ProjectId] AS [ProjectId],
+	u.[UnitName] AS [UnitName],
+	i.[ISO_IsoNo] AS [iso_isono],
+	(SELECT SUM(x.JOT_Size) FROM HJGL_PW_JointInfo x WHERE x.ISO_ID = i.ISO_ID) AS [ISO_TotalDin],
+	(SELECT COUNT(*) FROM HJGL_PW_JointInfo x WHERE x.ISO_ID = i.ISO_ID) AS [jot_count],
+	sv.[SER_Name] AS [ser_name],
+	s.[STE_Name] AS [ste_name],
+	i.Specification AS [ISO_Specification],
+	i.[ISO_DesignPress] AS [ISO_DesignPress],
+	i.[ISO_DesignTemperature] AS [ISO_DesignTemperature],
+	i.[ISO_TestPress] AS [ISO_TestPress],
+	i.[ISO_TestTemperature] AS [ISO_TestTemperature],
+	a.[WorkAreaCode] AS [WorkAreaCode],
+	a.[WorkAreaId] AS [WorkAreaId],
+	(SELECT MAX(x.IS_Proess) FROM HJGL_PW_JointInfo x WHERE x.ISO_ID = i.ISO_ID) AS [is_proess]
+FROM HJGL_PW_IsoInfo i
+LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+LEFT JOIN HJGL_BS_Service sv ON sv.SER_ID = i.SER_ID
+LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = i.STE_ID
+LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID;
+
+-- Joints with every name they refer to; is_hj: welded (in a weld report); if_dk: pointed for inspection; CH_TrustCode: number of trusts, CH_TrustDate: days from welding to the first trust.
+CREATE VIEW [HJGL_View_JointInfo] AS
+SELECT
+	j.[JOT_ID] AS [JOT_ID],
+	j.[ProjectId] AS [ProjectId],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	r.[JOT_DailyReportNo] AS [JOT_DailyReportNo],
+	r.[JOT_WeldDate] AS [JOT_WeldDate],
+	j.[ISO_ID] AS [ISO_ID],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	u.[UnitCode] AS [UnitCode],
+	u.[UnitName] AS [UnitName],
+	s1.STE_Name AS [STE_Name1],
+	s2.STE_Name AS [STE_Name2],
+	cw.WED_Code AS [WED_Code1],
+	cw.WED_Name AS [WED_Name1],
+	fw.WED_Code AS [WED_Code2],
+	fw.WED_Name AS [WED_Name2],
+	j.[WLO_Code] AS [WLO_Code],
+	CASE j.WLO_Code WHEN 'S' THEN '预制' WHEN 'F' THEN '安装' ELSE '' END AS [WLO_Name],
+	j.[JOT_DoneDin] AS [JOT_DoneDin],
+	j.[IS_Compute] AS [IS_Compute],
+	c1.COM_Name AS [Component1],
+	c1.COM_Code AS [COM_Code1],
+	c2.COM_Name AS [Component2],
+	c2.COM_Code AS [COM_Code2],
+	wm.WMT_MatCode AS [WeldMat],
+	hs.WMT_MatCode AS [WeldSilk],
+	j.JOT_JointStatus AS [JointStatus],
+	j.[JOT_Dia] AS [JOT_Dia],
+	j.[JOT_Size] AS [JOT_Size],
+	j.[JOT_Sch] AS [JOT_Sch],
+	j.[JOT_FactSch] AS [JOT_FactSch],
+	j.[JOT_JointFlag] AS [JOT_JointFlag],
+	j.[JOT_TrustFlag] AS [JOT_TrustFlag],
+	j.[ProessTypes] AS [ProessTypes],
+	j.[JOT_JointDesc] AS [JOT_JointDesc],
+	j.[JOTY_ID] AS [JOTY_ID],
+	jt.[JOTY_Name] AS [JOTY_Name],
+	jt.[JOTY_Code] AS [JOTY_Code],
+	j.[WME_ID] AS [WME_ID],
+	m.[WME_Name] AS [WME_Name],
+	m.[WME_Code] AS [WME_Code],
+	st.[JST_Name] AS [JST_Name],
+	st.[JST_Code] AS [JST_Code],
+	j.[IS_Proess] AS [IS_Proess],
+	CASE j.IS_Proess WHEN '1' THEN '是' ELSE '否' END AS [IS_ProessName],
+	j.[JOT_PrepareTemp] AS [JOT_PrepareTemp],
+	j.[JOT_CellTemp] AS [JOT_CellTemp],
+	j.[JOT_LastTemp] AS [JOT_LastTemp],
+	j.[JOT_JointAttribute] AS [JOT_JointAttribute],
+	j.[JOT_Location] AS [JOT_Location],
+	(SELECT MIN(b.BatchCode) FROM HJGL_BO_BatchDetail d JOIN HJGL_BO_Batch b ON b.BatchId = d.BatchId WHERE d.JOT_ID = j.JOT_ID) AS [BatchCode],
+	(SELECT MIN(d.PointDate) FROM HJGL_BO_BatchDetail d JOIN HJGL_BO_Batch b ON b.BatchId = d.BatchId WHERE d.JOT_ID = j.JOT_ID) AS [PointDate],
+	(SELECT COUNT(*) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID WHERE ti.JOT_ID = j.JOT_ID) AS [CH_TrustCode],
+	(SELECT DATEDIFF(MIN(t.CH_TrustDate), r.JOT_WeldDate) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID WHERE ti.JOT_ID = j.JOT_ID) AS [CH_TrustDate],
+	j.[JOT_Remark] AS [JOT_Remark],
+	sv.[SER_Code] AS [SER_Code],
+	i.[ISO_TestPress] AS [ISO_TestPress],
+	i.[ISO_DesignPress] AS [ISO_DesignPress],
+	i.[ISO_DesignTemperature] AS [ISO_DesignTemperature],
+	ic.[ISC_IsoCode] AS [ISC_IsoCode],
+	j.DReportID IS NOT NULL AS [is_hj],
+	EXISTS (SELECT 1 FROM HJGL_BO_BatchDetail d WHERE d.JOT_ID = j.JOT_ID AND d.PointDate IS NOT NULL) AS [if_dk],
+	j.[InstallationId] AS [InstallationId],
+	j.[NDTR_ID] AS [NDTR_ID],
+	j.[IsSpecial] AS [IsSpecial],
+	j.IsSpecial AS [IsSpecialName],
+	pi.[InstallationName] AS [InstallationName],
+	nr.[NDTR_Name] AS [NDTR_Name],
+	j.[Sort1] AS [Sort1],
+	j.[Sort2] AS [Sort2],
+	j.[Sort3] AS [Sort3],
+	j.[Sort4] AS [Sort4],
+	j.[Sort5] AS [Sort5]
+FROM HJGL_PW_JointInfo j
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN HJGL_BO_WeldReportMain r ON r.DReportID = j.DReportID
+LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = j.STE_ID2
+LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder
+LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = j.JOT_FloorWelder
+LEFT JOIN HJGL_BS_Component c1 ON c1.COM_ID = j.JOT_Component1
+LEFT JOIN HJGL_BS_Component c2 ON c2.COM_ID = j.JOT_Component2
+LEFT JOIN HJGL_BS_WeldMaterial wm ON wm.WMT_ID = j.JOT_WeldMat
+LEFT JOIN HJGL_BS_WeldMaterial hs ON hs.WMT_ID = j.JOT_WeldSilk
+LEFT JOIN HJGL_BS_JointType jt ON jt.JOTY_ID = j.JOTY_ID
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = j.WME_ID
+LEFT JOIN HJGL_BS_SlopeType st ON st.JST_ID = j.JST_ID
+LEFT JOIN HJGL_BS_Service sv ON sv.SER_ID = i.SER_ID
+LEFT JOIN HJGL_BS_IsoClass ic ON ic.ISC_ID = i.ISC_ID
+LEFT JOIN Project_Installation pi ON pi.InstallationId = j.InstallationId
+LEFT JOIN HJGL_BS_NDTRate nr ON nr.NDTR_ID = j.NDTR_ID;
+
+-- Joints with their pipeline, installation and unit codes.
+CREATE VIEW [HJGL_View_JointInfoAndIsoInfo] AS
+SELECT
+	j.[ProjectId] AS [ProjectId],
+	j.[InstallationId] AS [InstallationId],
+	pi.[InstallationCode] AS [InstallationCode],
+	u.[UnitCode] AS [UnitCode],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	j.[JOT_ID] AS [JOT_ID],
+	j.[ISO_ID] AS [ISO_ID],
+	i.[BAW_ID] AS [BAW_ID],
+	j.[DReportID] AS [DReportID]
+FROM HJGL_PW_JointInfo j
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN Project_Installation pi ON pi.InstallationId = j.InstallationId
+LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID;
+
+-- One row for each welder of a joint: its cell (cover) welder and its floor (backing) welder.
+CREATE VIEW [View_JointWelder] AS
+SELECT j.[JOT_ID], j.[JOT_Size], j.[ProjectId], j.[InstallationId], i.[BSU_ID], w.[Welder], j.[STE_ID], j.[DReportID], j.[PointType],
+	j.[RT_FilmNum], j.[RT1_RepairFilm], j.[RT2_RepairFilm], j.[RT2_RepairFilmNum], j.[RT3_RepairFilm], j.[RT3_RepairFilmNum]
+FROM HJGL_PW_JointInfo j
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+JOIN (SELECT JOT_ID, JOT_CellWelder AS Welder FROM HJGL_PW_JointInfo WHERE JOT_CellWelder IS NOT NULL
+	UNION SELECT JOT_ID, JOT_FloorWelder FROM HJGL_PW_JointInfo WHERE JOT_FloorWelder IS NOT NULL) w ON w.JOT_ID = j.JOT_ID;
+
+-- Welded joints for exchange: names, welding date, welders, and the first of RT, UT, MT, PT, PAUT they are trusted to, with its state; CheckResult 1 once that state is given.
+CREATE VIEW [View_Ext_WeldingSyn] AS
+SELECT
+	p.[ProjectCode] AS [ProjectCode],
+	pi.[InstallationCode] AS [InstallationCode],
+	pi.[InstallationName] AS [InstallationName],
+	i.[ISO_IsoNo] AS [ISO_ISONO],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	jt.[JOTY_Name] AS [JOTY_Name],
+	s1.STE_Name AS [STE_Name1],
+	s2.STE_Name AS [STE_Name2],
+	st.[JST_Name] AS [JST_Name],
+	j.[JOT_JointAttribute] AS [JOT_JointAttribute],
+	m.[WME_Name] AS [WME_Name],
+	j.[JOT_Dia] AS [JOT_Dia],
+	j.[JOT_Sch] AS [JOT_Sch],
+	j.[IS_Proess] AS [IS_Proess],
+	r.JOT_WeldDate AS [WeldingDate],
+	cw.WED_Code AS [CellWelder],
+	fw.WED_Code AS [FloorWelder],
+	CASE WHEN j.RT_TrustCode IS NOT NULL THEN 'RT' WHEN j.UT_TrustCode IS NOT NULL THEN 'UT' WHEN j.MT_TrustCode IS NOT NULL THEN 'MT' WHEN j.PT_TrustCode IS NOT NULL THEN 'PT' WHEN j.PAUT_TrustCode IS NOT NULL THEN 'PAUT' END AS [CheckType],
+	CASE WHEN j.RT_TrustCode IS NOT NULL THEN j.RT_States WHEN j.UT_TrustCode IS NOT NULL THEN j.UT_States WHEN j.MT_TrustCode IS NOT NULL THEN j.MT_States WHEN j.PT_TrustCode IS NOT NULL THEN j.PT_States WHEN j.PAUT_TrustCode IS NOT NULL THEN j.PAUT_States END AS [CheckStates],
+	CASE WHEN CASE WHEN j.RT_TrustCode IS NOT NULL THEN j.RT_States WHEN j.UT_TrustCode IS NOT NULL THEN j.UT_States WHEN j.MT_TrustCode IS NOT NULL THEN j.MT_States WHEN j.PT_TrustCode IS NOT NULL THEN j.PT_States WHEN j.PAUT_TrustCode IS NOT NULL THEN j.PAUT_States END IS NULL THEN '0' ELSE '1' END AS [CheckResult]
+FROM HJGL_PW_JointInfo j
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN Base_Project p ON p.ProjectId = j.ProjectId
+LEFT JOIN Project_Installation pi ON pi.InstallationId = j.InstallationId
+LEFT JOIN HJGL_BS_JointType jt ON jt.JOTY_ID = j.JOTY_ID
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = j.STE_ID2
+LEFT JOIN HJGL_BS_SlopeType st ON st.JST_ID = j.JST_ID
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = j.WME_ID
+LEFT JOIN HJGL_BO_WeldReportMain r ON r.DReportID = j.DReportID
+LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder
+LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = j.JOT_FloorWelder
+WHERE j.DReportID IS NOT NULL;
+
+-- Welding procedures with both steels, their material groups and classes (each pair joined by +), method, standard and attached file.
+CREATE VIEW [HJGL_View_WeldingProcedure] AS
+SELECT
+	w.[WeldingProcedureId] AS [WeldingProcedureId],
+	w.[WeldingProcedureCode] AS [WeldingProcedureCode],
+	w.[CompileDate] AS [CompileDate],
+	w.[STE_ID1] AS [STE_ID1],
+	s1.STE_Name AS [STE_Name1],
+	w.[STE_ID2] AS [STE_ID2],
+	s2.STE_Name AS [STE_Name2],
+	CONCAT_WS('+', s1.STE_Name, s2.STE_Name) AS [STE_NameT],
+	c1.MaterialClassId AS [MaterialClassId1],
+	c1.MaterialClass AS [MaterialClass1],
+	c2.MaterialClassId AS [MaterialClassId2],
+	c2.MaterialClass AS [MaterialClass2],
+	CONCAT_WS('+', c1.MaterialClass, c2.MaterialClass) AS [MaterialClassT],
+	g1.MaterialGroupId AS [MaterialGroupId1],
+	g1.MaterialGroup AS [MaterialGroup1],
+	g2.MaterialGroupId AS [MaterialGroupId2],
+	g2.MaterialGroup AS [MaterialGroup2],
+	CONCAT_WS('+', g1.MaterialGroup, g2.MaterialGroup) AS [MaterialGroupT],
+	w.[Specifications] AS [Specifications],
+	w.[WeldingModel] AS [WeldingModel],
+	w.[WeldingGrade] AS [WeldingGrade],
+	w.[WeldingSpecifications] AS [WeldingSpecifications],
+	w.[WeldingPosition] AS [WeldingPosition],
+	w.[WeldingMethodId] AS [WeldingMethodId],
+	m.WME_Name AS [WeldMethodName],
+	sd.[StandardCode] AS [StandardCode],
+	w.[StandardId] AS [StandardId],
+	w.[Remark] AS [Remark],
+	(SELECT MIN(f.AttachUrl) FROM AttachFile f WHERE f.ToKeyId = w.WeldingProcedureId) AS [AttachUrl],
+	w.[MinImpactThickness] AS [MinImpactThickness],
+	w.[MaxImpactThickness] AS [MaxImpactThickness],
+	w.[NoMinImpactThickness] AS [NoMinImpactThickness],
+	w.[NoMaxImpactThickness] AS [NoMaxImpactThickness],
+	w.[MinImpactDia] AS [MinImpactDia],
+	w.[MaxImpactDia] AS [MaxImpactDia],
+	w.[IsHotTreatment] AS [IsHotTreatment],
+	CASE WHEN w.IsHotTreatment = 1 THEN '是' ELSE '否' END AS [IsHotTreatmentName]
+FROM HJGL_WeldingProcedure_WeldingProcedure w
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = w.STE_ID1
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = w.STE_ID2
+LEFT JOIN HJGL_BS_MaterialGroup g1 ON g1.MaterialGroupId = s1.MaterialGroup
+LEFT JOIN HJGL_BS_MaterialGroup g2 ON g2.MaterialGroupId = s2.MaterialGroup
+LEFT JOIN HJGL_BS_MaterialClass c1 ON c1.MaterialClassId = g1.MaterialClassId
+LEFT JOIN HJGL_BS_MaterialClass c2 ON c2.MaterialClassId = g2.MaterialClassId
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = w.WeldingMethodId
+LEFT JOIN HJGL_BS_Standard sd ON sd.StandardId = w.StandardId;
+
+-- Weld repair cards with the names of their project, joint, pipeline, installation, unit, work area, steel and cell welder.
+CREATE VIEW [HJGL_View_WeldRepairCard] AS
+SELECT
+	c.[WeldRepairCardId] AS [WeldRepairCardId],
+	c.[ProjectId] AS [ProjectId],
+	p.[ProjectName] AS [ProjectName],
+	c.[WeldRepairCardCode] AS [WeldRepairCardCode],
+	c.[JOT_ID] AS [JOT_ID],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	pi.[InstallationName] AS [InstallationName],
+	u.[UnitName] AS [UnitName],
+	a.[WorkAreaCode] AS [WorkAreaCode],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	s.[STE_Name] AS [STE_Name],
+	j.[JOT_JointDesc] AS [JOT_JointDesc],
+	c.[CHT_RepairLocation] AS [CHT_RepairLocation],
+	cw.[WED_Code] AS [WED_Code],
+	c.[RepairPart] AS [RepairPart],
+	c.[RepairLength] AS [RepairLength],
+	c.[WeldingProcedureCode] AS [WeldingProcedureCode],
+	c.[RepairNum] AS [RepairNum],
+	c.[Grade1] AS [Grade1],
+	c.[Specifications1] AS [Specifications1],
+	c.[BakingSpecifications1] AS [BakingSpecifications1],
+	c.[Time1] AS [Time1],
+	c.[Dosage1] AS [Dosage1],
+	c.[Grade2] AS [Grade2],
+	c.[Specifications2] AS [Specifications2],
+	c.[BakingSpecifications2] AS [BakingSpecifications2],
+	c.[Time2] AS [Time2],
+	c.[Dosage2] AS [Dosage2],
+	c.[Grade3] AS [Grade3],
+	c.[Specifications3] AS [Specifications3],
+	c.[BakingSpecifications3] AS [BakingSpecifications3],
+	c.[Time3] AS [Time3],
+	c.[Dosage3] AS [Dosage3],
+	c.[Grade4] AS [Grade4],
+	c.[Specifications4] AS [Specifications4],
+	c.[BakingSpecifications4] AS [BakingSpecifications4],
+	c.[Time4] AS [Time4],
+	c.[Dosage4] AS [Dosage4],
+	c.[RepairStep1] AS [RepairStep1],
+	c.[RepairStep2] AS [RepairStep2],
+	c.[RepairStep3] AS [RepairStep3],
+	c.[RepairStep4] AS [RepairStep4],
+	c.[RepairStep5] AS [RepairStep5],
+	c.[Layer1] AS [Layer1],
+	c.[WeldMethod1] AS [WeldMethod1],
+	c.[PowerPolarity1] AS [PowerPolarity1],
+	c.[WeldGrade1] AS [WeldGrade1],
+	c.[Dia1] AS [Dia1],
+	c.[PreTemp1] AS [PreTemp1],
+	c.[LayerTemp1] AS [LayerTemp1],
+	c.[Current1] AS [Current1],
+	c.[Voltage1] AS [Voltage1],
+	c.[Speed1] AS [Speed1],
+	c.[AfterTemp1] AS [AfterTemp1],
+	c.[Layer2] AS [Layer2],
+	c.[WeldMethod2] AS [WeldMethod2],
+	c.[PowerPolarity2] AS [PowerPolarity2],
+	c.[WeldGrade2] AS [WeldGrade2],
+	c.[Dia2] AS [Dia2],
+	c.[PreTemp2] AS [PreTemp2],
+	c.[LayerTemp2] AS [LayerTemp2],
+	c.[Current2] AS [Current2],
+	c.[Voltage2] AS [Voltage2],
+	c.[Speed2] AS [Speed2],
+	c.[AfterTemp2] AS [AfterTemp2],
+	c.[Layer3] AS [Layer3],
+	c.[WeldMethod3] AS [WeldMethod3],
+	c.[PowerPolarity3] AS [PowerPolarity3],
+	c.[WeldGrade3] AS [WeldGrade3],
+	c.[Dia3] AS [Dia3],
+	c.[PreTemp3] AS [PreTemp3],
+	c.[LayerTemp3] AS [LayerTemp3],
+	c.[Current3] AS [Current3],
+	c.[Voltage3] AS [Voltage3],
+	c.[Speed3] AS [Speed3],
+	c.[AfterTemp3] AS [AfterTemp3],
+	c.[Layer4] AS [Layer4],
+	c.[WeldMethod4] AS [WeldMethod4],
+	c.[PowerPolarity4] AS [PowerPolarity4],
+	c.[WeldGrade4] AS [WeldGrade4],
+	c.[Dia4] AS [Dia4],
+	c.[PreTemp4] AS [PreTemp4],
+	c.[LayerTemp4] AS [LayerTemp4],
+	c.[Current4] AS [Current4],
+	c.[Voltage4] AS [Voltage4],
+	c.[Speed4] AS [Speed4],
+	c.[AfterTemp4] AS [AfterTemp4],
+	c.[Layer5] AS [Layer5],
+	c.[WeldMethod5] AS [WeldMethod5],
+	c.[PowerPolarity5] AS [PowerPolarity5],
+	c.[WeldGrade5] AS [WeldGrade5],
+	c.[Dia5] AS [Dia5],
+	c.[PreTemp5] AS [PreTemp5],
+	c.[LayerTemp5] AS [LayerTemp5],
+	c.[Current5] AS [Current5],
+	c.[Voltage5] AS [Voltage5],
+	c.[Speed5] AS [Speed5],
+	c.[AfterTemp5] AS [AfterTemp5],
+	c.[Layer6] AS [Layer6],
+	c.[WeldMethod6] AS [WeldMethod6],
+	c.[PowerPolarity6] AS [PowerPolarity6],
+	c.[WeldGrade6] AS [WeldGrade6],
+	c.[Dia6] AS [Dia6],
+	c.[PreTemp6] AS [PreTemp6],
+	c.[LayerTemp6] AS [LayerTemp6],
+	c.[Current6] AS [Current6],
+	c.[Voltage6] AS [Voltage6],
+	c.[Speed6] AS [Speed6],
+	c.[AfterTemp6] AS [AfterTemp6],
+	c.[CompileMan] AS [CompileMan],
+	c.[CompileDate] AS [CompileDate],
+	c.[ExamineMan] AS [ExamineMan],
+	c.[ExamineDate] AS [ExamineDate]
+FROM HJGL_WeldingProcedure_WeldRepairCard c
+LEFT JOIN Base_Project p ON p.ProjectId = c.ProjectId
+LEFT JOIN HJGL_PW_JointInfo j ON j.JOT_ID = c.JOT_ID
+LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN Project_Installation pi ON pi.InstallationId = j.InstallationId
+LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder;
+
+-- Procedures matched to material pairs, with steels, groups, classes, method, the procedure and its standard, the process card, and the procedure's attached file.
+CREATE VIEW [HJGL_View_MatchedProcedureMaterial] AS
+SELECT
+	w.[MatchedProcedureMaterialId] AS [MatchedProcedureMaterialId],
+	w.[ProjectId] AS [ProjectId],
+	w.[STE_ID1] AS [STE_ID1],
+	s1.STE_Name AS [STE_Name1],
+	w.[STE_ID2] AS [STE_ID2],
+	s2.STE_Name AS [STE_Name2],
+	c1.MaterialClass AS [MaterialClass1],
+	c2.MaterialClass AS [MaterialClass2],
+	g1.MaterialGroup AS [MaterialGroup1],
+	g2.MaterialGroup AS [MaterialGroup2],
+	w.[Specifications] AS [Specifications],
+	w.[WeldingMethodId] AS [WeldingMethodId],
+	m.[WME_Name] AS [WME_Name],
+	w.[Thickness] AS [Thickness],
+	w.[Dia] AS [Dia],
+	w.[IsHotTreatment] AS [IsHotTreatment],
+	CASE WHEN w.IsHotTreatment = 1 THEN '是' ELSE '否' END AS [IsHotTreatmentName],
+	w.[WeldingProcedureId] AS [WeldingProcedureId],
+	w.[WeldingPosition] AS [WeldingPosition],
+	wp.[WeldingProcedureCode] AS [WeldingProcedureCode],
+	sd.StandardCode AS [EvaluationCriteria],
+	w.[WeldingProcessCardId] AS [WeldingProcessCardId],
+	pc.[WeldingProcessCardCode] AS [WeldingProcessCardCode],
+	w.Flag AS [State],
+	w.[Remark] AS [Remark],
+	(SELECT MIN(f.AttachUrl) FROM AttachFile f WHERE f.ToKeyId = w.WeldingProcedureId) AS [PAttachUrl]
+FROM HJGL_WeldingProcedure_MatchedProcedureMaterial w
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = w.STE_ID1
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = w.STE_ID2
+LEFT JOIN HJGL_BS_MaterialGroup g1 ON g1.MaterialGroupId = s1.MaterialGroup
+LEFT JOIN HJGL_BS_MaterialGroup g2 ON g2.MaterialGroupId = s2.MaterialGroup
+LEFT JOIN HJGL_BS_MaterialClass c1 ON c1.MaterialClassId = g1.MaterialClassId
+LEFT JOIN HJGL_BS_MaterialClass c2 ON c2.MaterialClassId = g2.MaterialClassId
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = w.WeldingMethodId
+LEFT JOIN HJGL_WeldingProcedure_WeldingProcedure wp ON wp.WeldingProcedureId = w.WeldingProcedureId
+LEFT JOIN HJGL_BS_Standard sd ON sd.StandardId = wp.StandardId
+LEFT JOIN HJGL_WeldingProcedure_WeldingProcessCard pc ON pc.WeldingProcessCardId = w.WeldingProcessCardId;
+
+-- Pipe materials of pipelines: the count still needed, the stock in, out and on hand, and MatchCount, what the stock can match of the need.
+CREATE VIEW [HJGL_View_MatchPipeMaterial] AS
+SELECT
+	pm.[PipeMaterialId] AS [PipeMaterialId],
+	pm.[ProjectId] AS [ProjectId],
+	pm.[MaterialId] AS [MaterialId],
+	pm.[ISO_ID] AS [ISO_ID],
+	IFNULL(pm.NeedCount, 0) AS [NeedCount],
+	IFNULL(pm.UsedCount, 0) AS [UsedCount],
+	IFNULL(pm.NeedCount, 0) - IFNULL(pm.UsedCount, 0) AS [NowNeedCount],
+	mt.[Code] AS [Code],
+	mt.[Name] AS [Name],
+	mt.[Standard] AS [Standard],
+	mt.[UNIT] AS [UNIT],
+	mt.[SteelName] AS [SteelName],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	IFNULL(LEAST(IFNULL(pm.NeedCount, 0) - IFNULL(pm.UsedCount, 0), (SELECT SUM(IFNULL(g.InCount, 0) - IFNULL(g.OutCount, 0)) FROM HJGL_Match_Storage g WHERE g.MaterialId = pm.MaterialId AND g.ProjectId = pm.ProjectId)), 0) AS [MatchCount],
+	(SELECT SUM(g.InCount) FROM HJGL_Match_Storage g WHERE g.MaterialId = pm.MaterialId AND g.ProjectId = pm.ProjectId) AS [InCount],
+	(SELECT SUM(g.OutCount) FROM HJGL_Match_Storage g WHERE g.MaterialId = pm.MaterialId AND g.ProjectId = pm.ProjectId) AS [OutCount],
+	(SELECT SUM(IFNULL(g.InCount, 0) - IFNULL(g.OutCount, 0)) FROM HJGL_Match_Storage g WHERE g.MaterialId = pm.MaterialId AND g.ProjectId = pm.ProjectId) AS [StorageCount],
+	pi.[InstallationName] AS [InstallationName],
+	pi.[InstallationCode] AS [InstallationCode],
+	a.[WorkAreaCode] AS [WorkAreaCode],
+	a.[WorkAreaName] AS [WorkAreaName],
+	u.[UnitCode] AS [UnitCode],
+	u.[UnitName] AS [UnitName]
+FROM HJGL_Match_PipeMaterial pm
+LEFT JOIN HJGL_Match_Material mt ON mt.MaterialId = pm.MaterialId
+LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = pm.ISO_ID
+LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+LEFT JOIN Project_Installation pi ON pi.InstallationId = a.InstallationId
+LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID;
+
+-- Steel, weld method and the two weld materials of each material comparison, by name.
+CREATE VIEW [View_MaterialCompare] AS
+SELECT
+	c.[MaterialCompareId] AS [MaterialCompareId],
+	c.[Remark] AS [Remark],
+	s.[STE_Name] AS [STE_Name],
+	m.[WME_Name] AS [WME_Name],
+	w1.WMT_MatName AS [WMT1],
+	w2.WMT_MatName AS [WMT2]
+FROM HJGL_BS_MaterialCompare c
+LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = c.STE_ID
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = c.WME_ID
+LEFT JOIN HJGL_BS_WeldMaterial w1 ON w1.WMT_ID = c.WMT_ID1
+LEFT JOIN HJGL_BS_WeldMaterial w2 ON w2.WMT_ID = c.WMT_ID2;
+
+-- The use positions of each project's weld material plans and issues, each once.
+CREATE VIEW [View_UsePosition] AS
+SELECT ProjectId, UsePosition FROM Weld_UsingPlan WHERE UsePosition IS NOT NULL
+UNION SELECT ProjectId, UsePosition FROM Weld_UsingMat WHERE UsePosition IS NOT NULL;
+
+-- Weld material issued, with its date parts, material, plan, welder, storeman, unit and team; Amount adds both issues, UsingWeight converts it, and the recycled amounts and electrode stubs are summed.
+CREATE VIEW [Weld_View_ReleaseRecovery] AS
+SELECT
+	m.[UsingMatId] AS [UsingMatId],
+	m.[UsingDate] AS [UsingDate],
+	YEAR(m.UsingDate) AS [Years],
+	MONTH(m.UsingDate) AS [Months],
+	DAY(m.UsingDate) AS [Dayt],
+	m.ProjectId AS [ProjectId],
+	m.UsePosition AS [UsePosition],
+	w.[WeldName] AS [WeldName],
+	w.[WeldSpec] AS [WeldSpec],
+	w.[WeldTypeId] AS [WeldTypeId],
+	w.[SteelType] AS [SteelType],
+	m.[Warrantybook] AS [Warrantybook],
+	m.Number AS [HeartNo],
+	IFNULL(t.WeldUnit, '') AS [WeldUnit],
+	(IFNULL(m.Amount, 0) + IFNULL(m.TwoAmount, 0)) * w.ConvertValue AS [UsingWeight],
+	IFNULL(m.Amount, 0) + IFNULL(m.TwoAmount, 0) AS [Amount],
+	IFNULL((SELECT SUM(r.RecycleAmount) FROM Weld_RecycleMat r WHERE r.UsingMatId = m.UsingMatId), 0) AS [RecycleAmount],
+	IFNULL((SELECT SUM(r.RecycleAmount) FROM Weld_RecycleMatTop r WHERE r.UsingMatId = m.UsingMatId), 0) AS [MatTopAmount],
+	wd.WED_Name AS [UsingMan],
+	wd.[WED_Code] AS [WED_Code],
+	wd.SignatureUrl AS [UsingManUrl],
+	sm.[StoreName] AS [StoreName],
+	pr.[ProjectCode] AS [ProjectCode],
+	sm.SignatureUrl AS [StoreNameUrl],
+	p.UsingUnit AS [UsingUnit],
+	u.[UnitName] AS [UnitName],
+	p.[TeamGroupId] AS [TeamGroupId],
+	tg.[TeamGroupName] AS [TeamGroupName],
+	m.StoreMan AS [StoreMan],
+	p.STE_Name AS [STE_Code]
+FROM Weld_UsingMat m
+LEFT JOIN Weld_WeldInfo w ON w.WeldId = m.WeldId
+LEFT JOIN Weld_WeldType t ON t.WeldTypeId = w.WeldTypeId
+LEFT JOIN Weld_UsingPlan p ON p.UsingPlanId = m.UsingPlanId
+LEFT JOIN HJGL_BS_Welder wd ON wd.WED_ID = m.UsingMan
+LEFT JOIN Weld_Storeman sm ON sm.StoremanId = m.StoreMan
+LEFT JOIN Base_Project pr ON pr.ProjectId = m.ProjectId
+LEFT JOIN Base_Unit u ON u.UnitId = p.UsingUnit
+LEFT JOIN Base_TeamGroup tg ON tg.TeamGroupId = p.TeamGroupId;
