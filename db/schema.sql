@@ -3771,3 +3771,205 @@ LEFT JOIN Weld_Storeman sm ON sm.StoremanId = m.StoreMan
 LEFT JOIN Base_Project pr ON pr.ProjectId = m.ProjectId
 LEFT JOIN Base_Unit u ON u.UnitId = p.UsingUnit
 LEFT JOIN Base_TeamGroup tg ON tg.TeamGroupId = p.TeamGroupId;
+
+-- Approvals with the handler's name, agreement as text, and the name of the flow step of their menu.
+CREATE VIEW [View_Common_AuditFlowApprove] AS
+SELECT
+	a.[AuditFlowApproveId] AS [AuditFlowApproveId],
+	a.[ToKey] AS [ToKey],
+	a.[MenuId] AS [MenuId],
+	a.[HandleUser] AS [HandleUser],
+	a.[HandleDate] AS [HandleDate],
+	a.[MyOpinions] AS [MyOpinions],
+	a.[IsAgree] AS [IsAgree],
+	a.[HandleStep] AS [HandleStep],
+	u.[UserName] AS [UserName],
+	CASE WHEN a.IsAgree = 1 THEN '同意' ELSE '不同意' END AS [IsAgreeStr],
+	(SELECT MIN(f.AuditFlowName) FROM AudiFlow f WHERE f.FlowModule = a.MenuId AND f.AudiFlowStep = a.HandleStep) AS [HandleStepStr]
+FROM AuditFlowApprove a
+LEFT JOIN Sys_User u ON u.UserId = a.HandleUser;
+
+-- Standard identifications with the names of the identifier and of the last approver, and their state as the name of its flow step.
+CREATE VIEW [View_Common_ConstructionStandardIdentify] AS
+SELECT
+	c.[ConstructionStandardIdentifyCode] AS [ConstructionStandardIdentifyCode],
+	c.[VersionNumber] AS [VersionNumber],
+	c.[ProjectId] AS [ProjectId],
+	c.[IdentifyPerson] AS [IdentifyPerson],
+	c.[IdentifyDate] AS [IdentifyDate],
+	c.[Remark] AS [Remark],
+	c.[Type] AS [Type],
+	u.UserName AS [IdentifyPersonName],
+	(SELECT MIN(au.UserName) FROM AuditFlowApprove a JOIN Sys_User au ON au.UserId = a.HandleUser WHERE a.ToKey = c.ConstructionStandardIdentifyCode AND a.HandleDate = (SELECT MAX(b.HandleDate) FROM AuditFlowApprove b WHERE b.ToKey = c.ConstructionStandardIdentifyCode)) AS [ApproveManName],
+	(SELECT MIN(f.AuditFlowName) FROM AudiFlow f WHERE f.FlowModule = (SELECT MIN(a.MenuId) FROM AuditFlowApprove a WHERE a.ToKey = c.ConstructionStandardIdentifyCode) AND f.AudiFlowStep = c.State) AS [State]
+FROM Common_ConstructionStandardIdentify c
+LEFT JOIN Sys_User u ON u.UserId = c.IdentifyPerson;
+
+-- Standards selected for an identification, with the columns of the standard.
+CREATE VIEW [View_Common_ConstructionStandardSelectedItem] AS
+SELECT
+	s.[ConstructionStandardSelectedItemId] AS [ConstructionStandardSelectedItemId],
+	s.[ConstructionStandardIdentifyCode] AS [ConstructionStandardIdentifyCode],
+	s.[StandardId] AS [StandardId],
+	l.[StandardCode] AS [StandardCode],
+	l.[StandardGrade] AS [StandardGrade],
+	l.[StandardNo] AS [StandardNo],
+	l.[StandardName] AS [StandardName],
+	l.[AttachUrl] AS [AttachUrl],
+	l.[IsSelected1] AS [IsSelected1],
+	l.[IsSelected2] AS [IsSelected2],
+	l.[IsSelected3] AS [IsSelected3],
+	l.[IsSelected4] AS [IsSelected4],
+	l.[IsSelected5] AS [IsSelected5],
+	l.[IsSelected6] AS [IsSelected6],
+	l.[IsSelected7] AS [IsSelected7],
+	l.[IsSelected8] AS [IsSelected8],
+	l.[IsSelected9] AS [IsSelected9],
+	l.[IsSelected10] AS [IsSelected10],
+	l.[IsSelected11] AS [IsSelected11],
+	l.[IsSelected12] AS [IsSelected12],
+	l.[IsSelected13] AS [IsSelected13],
+	l.[IsSelected14] AS [IsSelected14],
+	l.[IsSelected15] AS [IsSelected15],
+	l.[IsSelected16] AS [IsSelected16],
+	l.[IsSelected17] AS [IsSelected17],
+	l.[IsSelected18] AS [IsSelected18],
+	l.[IsSelected19] AS [IsSelected19],
+	l.[IsSelected20] AS [IsSelected20],
+	l.[IsSelected21] AS [IsSelected21],
+	l.[IsSelected22] AS [IsSelected22],
+	l.[IsSelected23] AS [IsSelected23],
+	l.[IsSelected90] AS [IsSelected90]
+FROM Common_ConstructionStandardSelectedItem s
+LEFT JOIN Common_ConstructionStandardList l ON l.StandardId = s.StandardId;
+
+-- Law and regulation identifications with the name of the identifier.
+CREATE VIEW [View_Common_LawRegulationIdentify] AS
+SELECT
+	c.[LawRegulationIdentifyCode] AS [LawRegulationIdentifyCode],
+	c.[VersionNumber] AS [VersionNumber],
+	c.[ProjectId] AS [ProjectId],
+	c.[IdentifyPerson] AS [IdentifyPerson],
+	c.[IdentifyDate] AS [IdentifyDate],
+	c.[ManagerContent] AS [ManagerContent],
+	c.[IdentifyConclude] AS [IdentifyConclude],
+	c.[State] AS [State],
+	c.[GroupMember] AS [GroupMember],
+	c.[Remark] AS [Remark],
+	c.[Type] AS [Type],
+	u.UserName AS [IdentifyPersonName]
+FROM Common_LawRegulationIdentify c
+LEFT JOIN Sys_User u ON u.UserId = c.IdentifyPerson;
+
+-- Laws and regulations selected for an identification, with their code and name.
+CREATE VIEW [View_Common_LawRegulationSelectedItem] AS
+SELECT
+	s.[LawRegulationSelectedItemId] AS [LawRegulationSelectedItemId],
+	s.[LawRegulationIdentifyCode] AS [LawRegulationIdentifyCode],
+	s.[LawRegulationGrade] AS [LawRegulationGrade],
+	s.[FitPerfomance] AS [FitPerfomance],
+	s.[LawRegulationId] AS [LawRegulationId],
+	l.[LawRegulationCode] AS [LawRegulationCode],
+	l.[LawRegulationName] AS [LawRegulationName]
+FROM Common_LawRegulationSelectedItem s
+LEFT JOIN Common_LawRegulation l ON l.LawRegulationId = s.LawRegulationId;
+
+-- Notices with the name of the user who drew them up.
+CREATE VIEW [View_Common_Notice] AS
+SELECT
+	n.[NoticeId] AS [NoticeId],
+	n.[NoticeCode] AS [NoticeCode],
+	n.[ProjectId] AS [ProjectId],
+	n.[NoticeTitle] AS [NoticeTitle],
+	n.[MainContent] AS [MainContent],
+	n.[ClearUpMan] AS [ClearUpMan],
+	n.[CompileDate] AS [CompileDate],
+	n.[IsRelease] AS [IsRelease],
+	n.[State] AS [State],
+	n.[FileContent] AS [FileContent],
+	n.[AttachUrl] AS [AttachUrl],
+	n.[SystemId] AS [SystemId],
+	n.[AccessSystemId] AS [AccessSystemId],
+	n.[AccessProjectId] AS [AccessProjectId],
+	n.[AccessSystemText] AS [AccessSystemText],
+	n.[AccessProjectText] AS [AccessProjectText],
+	n.[Flag] AS [Flag],
+	u.UserName AS [ClearUpManName]
+FROM Common_Notice n
+LEFT JOIN Sys_User u ON u.UserId = n.ClearUpMan;
+
+-- Signatures of notices with the name of the signer.
+CREATE VIEW [View_Common_NoticeSign] AS
+SELECT
+	s.[NoticeSignId] AS [NoticeSignId],
+	s.[NoticeId] AS [NoticeId],
+	s.[SignMan] AS [SignMan],
+	s.[SinaDate] AS [SinaDate],
+	s.[SignIdea] AS [SignIdea],
+	s.[IsAgree] AS [IsAgree],
+	s.[SignStep] AS [SignStep],
+	u.UserName AS [SignManName]
+FROM Common_NoticeSign s
+LEFT JOIN Sys_User u ON u.UserId = s.SignMan;
+
+-- Units of projects with their code and name.
+CREATE VIEW [View_Common_Project_UnitList] AS
+SELECT
+	p.[ProjectUnitId] AS [ProjectUnitId],
+	p.[UnitId] AS [UnitId],
+	p.[ProjectId] AS [ProjectId],
+	p.[UnitType] AS [UnitType],
+	p.[WorkAreaId] AS [WorkAreaId],
+	p.[InTime] AS [InTime],
+	p.[OutTime] AS [OutTime],
+	p.[ProjectRange] AS [ProjectRange],
+	p.[Phone] AS [Phone],
+	u.[UnitCode] AS [UnitCode],
+	u.[UnitName] AS [UnitName]
+FROM Project_Unit p
+LEFT JOIN Base_Unit u ON u.UnitId = p.UnitId;
+
+-- Users of projects with their code and name and the name of their role in the project.
+CREATE VIEW [View_Common_Project_UserList] AS
+SELECT
+	p.[ProjectUserId] AS [ProjectUserId],
+	p.[UserId] AS [UserId],
+	p.[ProjectId] AS [ProjectId],
+	p.[RoleId] AS [RoleId],
+	p.[IsPost] AS [IsPost],
+	p.[IsHeadMan] AS [IsHeadMan],
+	u.[UserCode] AS [UserCode],
+	u.[UserName] AS [UserName],
+	r.[RoleName] AS [RoleName]
+FROM Project_User p
+LEFT JOIN Sys_User u ON u.UserId = p.UserId
+LEFT JOIN Sys_Role r ON r.RoleId = p.RoleId;
+
+-- Users with the names of their unit, department and role.
+CREATE VIEW [View_Common_UserList] AS
+SELECT
+	u.[UserId] AS [UserId],
+	u.[Account] AS [Account],
+	u.[UserCode] AS [UserCode],
+	u.[Password] AS [Password],
+	u.[UserName] AS [UserName],
+	u.[RoleId] AS [RoleId],
+	u.[IsPost] AS [IsPost],
+	u.[UnitId] AS [UnitId],
+	u.[DepartId] AS [DepartId],
+	u.[IsHeadMan] AS [IsHeadMan],
+	u.[EmailPassword] AS [EmailPassword],
+	u.[Email] AS [Email],
+	u.[LoginProjectId] AS [LoginProjectId],
+	u.[LoginSystemId] AS [LoginSystemId],
+	u.[AllowLoginSystem] AS [AllowLoginSystem],
+	u.[Phone] AS [Phone],
+	u.[deviceId] AS [DeviceId],
+	u.[SignatureUrl] AS [SignatureUrl],
+	un.[UnitName] AS [UnitName],
+	d.[DepartName] AS [DepartName],
+	r.[RoleName] AS [RoleName]
+FROM Sys_User u
+LEFT JOIN Base_Unit un ON un.UnitId = u.UnitId
+LEFT JOIN Base_Depart d ON d.DepartId = u.DepartId
+LEFT JOIN Sys_Role r ON r.RoleId = u.RoleId;
