@@ -3973,3 +3973,416 @@ FROM Sys_User u
 LEFT JOIN Base_Unit un ON un.UnitId = u.UnitId
 LEFT JOIN Base_Depart d ON d.DepartId = u.DepartId
 LEFT JOIN Sys_Role r ON r.RoleId = u.RoleId;
+
+-- Hardness test reports with the names of their project, pipeline, steel, trusting unit and instrument.
+CREATE VIEW [HJGL_View_CH_HardTestReport] AS
+SELECT
+	r.[HardTestReportId] AS [HardTestReportId],
+	r.[ProjectId] AS [ProjectId],
+	r.[HardTestReportCode] AS [HardTestReportCode],
+	r.[ISO_ID] AS [ISO_ID],
+	r.[STE_ID] AS [STE_ID],
+	r.[HotHardCode] AS [HotHardCode],
+	r.[TrustUnitId] AS [TrustUnitId],
+	r.[TestDate] AS [TestDate],
+	r.[InstrumentType] AS [InstrumentType],
+	r.[EquipmentId] AS [EquipmentId],
+	r.[TestStandard] AS [TestStandard],
+	r.[AuditMan] AS [AuditMan],
+	r.[TestMan] AS [TestMan],
+	p.[ProjectName] AS [ProjectName],
+	r.[ContractUnit] AS [ContractUnit],
+	r.[HotProessState] AS [HotProessState],
+	r.[SurfaceAppearance] AS [SurfaceAppearance],
+	r.[TestMethod] AS [TestMethod],
+	r.[MaterialStandard] AS [MaterialStandard],
+	r.[TestRate] AS [TestRate],
+	r.[TestCount] AS [TestCount],
+	p.[ProjectCode] AS [ProjectCode],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	r.[IsPrintTrust] AS [IsPrintTrust],
+	r.[IsPrintReport] AS [IsPrintReport],
+	s.[STE_Code] AS [STE_Code],
+	u.[UnitName] AS [UnitName],
+	e.EquipmentName AS [EquipmentName],
+	r.[ExecStandard] AS [ExecStandard]
+FROM HJGL_CH_HardTestReport r
+LEFT JOIN Base_Project p ON p.ProjectId = r.ProjectId
+LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = r.ISO_ID
+LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = r.STE_ID
+LEFT JOIN Base_Unit u ON u.UnitId = r.TrustUnitId
+LEFT JOIN HJGL_BS_Equipment e ON e.EquipmentId = r.EquipmentId;
+
+-- One row for each joint and test part of a hardness report, with its first three values side by side in SortIndex order.
+CREATE VIEW [HJGL_View_CH_HardTestReportItem] AS
+SELECT
+	a.HardTestReportItemId AS [HardTestReportItemId],
+	a.[HardTestReportId] AS [HardTestReportId],
+	a.[JOT_ID] AS [JOT_ID],
+	a.[TestPart] AS [TestPart],
+	a.HardNessValue AS [HardNessValue1],
+	b.HardNessValue AS [HardNessValue2],
+	c.HardNessValue AS [HardNessValue3],
+	a.[IsShow] AS [IsShow],
+	j.[ISO_ID] AS [ISO_ID],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[Sort1] AS [Sort1],
+	j.[Sort2] AS [Sort2],
+	j.[Sort3] AS [Sort3],
+	j.[Sort4] AS [Sort4],
+	j.[Sort5] AS [Sort5],
+	a.[HotProessTrustId] AS [HotProessTrustId],
+	a.[SortIndex] AS [SortIndex],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	a.[Remark] AS [Remark],
+	a.[Flag] AS [Flag],
+	j.[JOT_JointDesc] AS [JOT_JointDesc],
+	CONCAT(i.ISO_IsoNo, '-', j.JOT_JointNo) AS [JOT_JointNoStr],
+	j.ProjectId AS [ProjectId],
+	p.[ProjectCode] AS [ProjectCode],
+	p.[ProjectName] AS [ProjectName],
+	r.[FileType] AS [FileType],
+	r.[HotHardCode] AS [HotHardCode],
+	r.HardTestReportId AS [THardTestReportId],
+	r.[HardTestReportCode] AS [HardTestReportCode],
+	CONCAT_WS('/', s1.STE_Code, s2.STE_Code) AS [STE_Code]
+FROM (SELECT t.*, ROW_NUMBER() OVER (PARTITION BY t.HardTestReportId, t.JOT_ID, t.TestPart ORDER BY t.SortIndex, t.HardTestReportItemId) AS N
+	FROM HJGL_CH_HardTestReportItem t) a
+JOIN HJGL_PW_JointInfo j ON j.JOT_ID = a.JOT_ID
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN Base_Project p ON p.ProjectId = j.ProjectId
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = j.STE_ID2
+LEFT JOIN (SELECT t.*, ROW_NUMBER() OVER (PARTITION BY t.HardTestReportId, t.JOT_ID, t.TestPart ORDER BY t.SortIndex, t.HardTestReportItemId) AS N
+	FROM HJGL_CH_HardTestReportItem t) b ON b.HardTestReportId = a.HardTestReportId AND b.JOT_ID = a.JOT_ID AND b.TestPart = a.TestPart AND b.N = 2
+LEFT JOIN (SELECT t.*, ROW_NUMBER() OVER (PARTITION BY t.HardTestReportId, t.JOT_ID, t.TestPart ORDER BY t.SortIndex, t.HardTestReportItemId) AS N
+	FROM HJGL_CH_HardTestReportItem t) c ON c.HardTestReportId = a.HardTestReportId AND c.JOT_ID = a.JOT_ID AND c.TestPart = a.TestPart AND c.N = 3
+LEFT JOIN HJGL_CH_HardTestReport r ON r.HardTestReportId = a.HardTestReportId
+WHERE a.N = 1;
+
+-- As HJGL_View_CH_HardTestReportItem, with the ids of all three item rows and the date of the heat treatment trust.
+CREATE VIEW [HJGL_View_CH_HardTestReportItemSet] AS
+SELECT
+	a.HardTestReportItemId AS [HardTestReportItemId],
+	b.HardTestReportItemId AS [HardTestReportItemId2],
+	c.HardTestReportItemId AS [HardTestReportItemId3],
+	a.[HardTestReportId] AS [HardTestReportId],
+	a.[JOT_ID] AS [JOT_ID],
+	a.[TestPart] AS [TestPart],
+	a.HardNessValue AS [HardNessValue1],
+	b.HardNessValue AS [HardNessValue2],
+	c.HardNessValue AS [HardNessValue3],
+	a.[IsShow] AS [IsShow],
+	j.[ISO_ID] AS [ISO_ID],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	a.[HotProessTrustId] AS [HotProessTrustId],
+	a.[CheckDate] AS [CheckDate],
+	a.[SortIndex] AS [SortIndex],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	a.[Remark] AS [Remark],
+	a.[Flag] AS [Flag],
+	j.[Sort1] AS [Sort1],
+	j.[Sort2] AS [Sort2],
+	j.[Sort3] AS [Sort3],
+	j.[Sort4] AS [Sort4],
+	j.[Sort5] AS [Sort5],
+	j.[JOT_JointDesc] AS [JOT_JointDesc],
+	CONCAT(i.ISO_IsoNo, '-', j.JOT_JointNo) AS [JOT_JointNoStr],
+	j.ProjectId AS [ProjectId],
+	p.[ProjectCode] AS [ProjectCode],
+	p.[ProjectName] AS [ProjectName],
+	ht.CreateDate AS [HardTrustDate],
+	CONCAT_WS('/', s1.STE_Code, s2.STE_Code) AS [STE_Code]
+FROM (SELECT t.*, ROW_NUMBER() OVER (PARTITION BY t.HardTestReportId, t.JOT_ID, t.TestPart ORDER BY t.SortIndex, t.HardTestReportItemId) AS N
+	FROM HJGL_CH_HardTestReportItem t) a
+JOIN HJGL_PW_JointInfo j ON j.JOT_ID = a.JOT_ID
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN Base_Project p ON p.ProjectId = j.ProjectId
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = j.STE_ID2
+LEFT JOIN (SELECT t.*, ROW_NUMBER() OVER (PARTITION BY t.HardTestReportId, t.JOT_ID, t.TestPart ORDER BY t.SortIndex, t.HardTestReportItemId) AS N
+	FROM HJGL_CH_HardTestReportItem t) b ON b.HardTestReportId = a.HardTestReportId AND b.JOT_ID = a.JOT_ID AND b.TestPart = a.TestPart AND b.N = 2
+LEFT JOIN (SELECT t.*, ROW_NUMBER() OVER (PARTITION BY t.HardTestReportId, t.JOT_ID, t.TestPart ORDER BY t.SortIndex, t.HardTestReportItemId) AS N
+	FROM HJGL_CH_HardTestReportItem t) c ON c.HardTestReportId = a.HardTestReportId AND c.JOT_ID = a.JOT_ID AND c.TestPart = a.TestPart AND c.N = 3
+LEFT JOIN HJGL_CH_HardTestReport r ON r.HardTestReportId = a.HardTestReportId
+LEFT JOIN HJGL_CH_HotProessTrust ht ON ht.HotProessTrustId = a.HotProessTrustId
+WHERE a.N = 1;
+
+-- Hardness results of joints with their pipeline; IsOK1 is 1 for a qualified joint, IsOK2 for one that could not be checked.
+CREATE VIEW [HJGL_View_CH_HardTestResult] AS
+SELECT
+	j.[ProjectId] AS [ProjectId],
+	i.[BSU_ID] AS [BSU_ID],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[ISO_ID] AS [ISO_ID],
+	h.[JOT_ID] AS [JOT_ID],
+	j.[Sort1] AS [Sort1],
+	j.[Sort2] AS [Sort2],
+	j.[Sort3] AS [Sort3],
+	j.[Sort4] AS [Sort4],
+	j.[Sort5] AS [Sort5],
+	j.[JOT_JointDesc] AS [JOT_JointDesc],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	h.[HardTestReportId] AS [HardTestReportId],
+	h.[ResultDate] AS [ResultDate],
+	h.[IsOK] AS [IsOK],
+	h.[CannotCheck] AS [CannotCheck],
+	h.[Remark] AS [Remark],
+	CASE WHEN h.IsOK = 1 THEN 1 ELSE 0 END AS [IsOK1],
+	CASE WHEN h.CannotCheck = 1 THEN 1 ELSE 0 END AS [IsOK2]
+FROM HJGL_CH_HardTestResult h
+JOIN HJGL_PW_JointInfo j ON j.JOT_ID = h.JOT_ID
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN Base_Project p ON p.ProjectId = j.ProjectId
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = j.STE_ID2;
+
+-- Joints trusted to heat treatment, with the result, the treatment record and the date of the joint's hardness result.
+CREATE VIEW [HJGL_View_CH_HotProessResult] AS
+SELECT
+	j.ProjectId AS [ProjectId],
+	ti.[HotProessTrustItemId] AS [HotProessTrustItemId],
+	p.[ProjectCode] AS [ProjectCode],
+	i.[BSU_ID] AS [BSU_ID],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[ISO_ID] AS [ISO_ID],
+	ti.[JOT_ID] AS [JOT_ID],
+	CONCAT_WS('/', s1.STE_Code, s2.STE_Code) AS [STE_Code],
+	j.[JOT_Dia] AS [JOT_Dia],
+	j.[JOT_Sch] AS [JOT_Sch],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	ti.[TrustDate] AS [TrustDate],
+	hr.[HotProessResultId] AS [HotProessResultId],
+	ti.HotProessTrustId AS [HotProessTrustId],
+	ti.ProessTypes AS [ProessTypes],
+	hr.[IsNeedHardTest] AS [IsNeedHardTest],
+	hr.Remark AS [Remark],
+	hp.[RecordChartNo] AS [RecordChartNo],
+	hp.Remark AS [HotProessItemRemark],
+	hr.[IsOK] AS [IsOK],
+	(SELECT MAX(h.ResultDate) FROM HJGL_CH_HardTestResult h WHERE h.JOT_ID = ti.JOT_ID) AS [HardTestDate]
+FROM HJGL_CH_HotProessTrustItem ti
+JOIN HJGL_PW_JointInfo j ON j.JOT_ID = ti.JOT_ID
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN Base_Project p ON p.ProjectId = j.ProjectId
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = j.STE_ID2
+LEFT JOIN HJGL_CH_HotProessResult hr ON hr.HotProessTrustId = ti.HotProessTrustId AND hr.JOT_ID = ti.JOT_ID
+LEFT JOIN HJGL_HotProessItem hp ON hp.HotProessTrustId = ti.HotProessTrustId AND hp.JOT_ID = ti.JOT_ID;
+
+-- Joints trusted to heat treatment with their weld report, result (as text too), method, welders and steels; NewJotId 1 for a joint trusted again after a hardness repair.
+CREATE VIEW [HJGL_View_CH_HotProessTrustItem] AS
+SELECT
+	ti.[HotProessTrustItemId] AS [HotProessTrustItemId],
+	ti.[HotProessTrustId] AS [HotProessTrustId],
+	ti.[JOT_ID] AS [JOT_ID],
+	ti.[TrustDate] AS [TrustDate],
+	CASE WHEN ti.HardRepairMark IS NULL THEN '0' ELSE '1' END AS [NewJotId],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[ISO_ID] AS [ISO_ID],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	j.[DReportID] AS [DReportID],
+	wr.[JOT_WeldDate] AS [JOT_WeldDate],
+	ti.Remark AS [Remark],
+	ti.[TrustItemID] AS [TrustItemID],
+	ti.[HardTestResultId] AS [HardTestResultId],
+	ti.[HardRepairMark] AS [HardRepairMark],
+	ti.[IsComplete] AS [IsComplete],
+	CASE WHEN hr.IsOK = 1 THEN '是' ELSE '否' END AS [IsOKStr],
+	CASE WHEN hr.IsOK = 1 THEN '合格' ELSE '不合格' END AS [IsOKStr2],
+	ti.ProessTypes AS [ProessTypes],
+	j.[JOT_JointDesc] AS [JOT_JointDesc],
+	j.ProjectId AS [ProjectId],
+	m.[WME_Code] AS [WME_Code],
+	CONCAT_WS('/', cw.WED_Code, fw.WED_Code) AS [WED_Code],
+	CONCAT_WS('/', s1.STE_Code, s2.STE_Code) AS [STE_Code],
+	hr.IsOK AS [IsOK]
+FROM HJGL_CH_HotProessTrustItem ti
+JOIN HJGL_PW_JointInfo j ON j.JOT_ID = ti.JOT_ID
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN Base_Project p ON p.ProjectId = j.ProjectId
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = j.STE_ID2
+LEFT JOIN HJGL_BO_WeldReportMain wr ON wr.DReportID = j.DReportID
+LEFT JOIN HJGL_CH_HotProessResult hr ON hr.HotProessTrustId = ti.HotProessTrustId AND hr.JOT_ID = ti.JOT_ID
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = j.WME_ID
+LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder
+LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = j.JOT_FloorWelder;
+
+-- Joints that need heat treatment, with their treatment record when there is one.
+CREATE VIEW [View_HotProessItem] AS
+SELECT
+	j.[ProjectId] AS [ProjectId],
+	i.BSU_ID AS [BSU_ID],
+	j.InstallationId AS [InstallationId],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[ISO_ID] AS [ISO_ID],
+	j.[JOT_ID] AS [JOT_ID],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	s.[STE_Name] AS [STE_Name],
+	s.[STE_SteelType] AS [STE_SteelType],
+	i.Specification AS [ISO_Specification],
+	h.[PointCount] AS [PointCount],
+	h.[RequiredT] AS [RequiredT],
+	h.[ActualT] AS [ActualT],
+	h.[RequestTime] AS [RequestTime],
+	h.[ActualTime] AS [ActualTime],
+	h.[RecordChartNo] AS [RecordChartNo],
+	h.[HardnessReportNo] AS [HardnessReportNo],
+	h.[IsPrint] AS [IsPrint],
+	h.[PrintDate] AS [PrintDate],
+	h.HotProessId AS [HotProessId],
+	h.HotProessItemId AS [HotProessItemId],
+	j.[DReportID] AS [DReportID],
+	wr.[JOT_WeldDate] AS [JOT_WeldDate],
+	wr.[JOT_DailyReportNo] AS [JOT_DailyReportNo],
+	j.[IS_Proess] AS [IS_Proess]
+FROM HJGL_PW_JointInfo j
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = j.STE_ID
+LEFT JOIN HJGL_HotProessItem h ON h.JOT_ID = j.JOT_ID
+LEFT JOIN HJGL_BO_WeldReportMain wr ON wr.DReportID = j.DReportID
+WHERE j.IS_Proess = '1';
+
+-- Welds of pressure vessels that need heat treatment, and each heat treatment again after a repair, with
+-- welder codes, steels and whether a heat treatment trust names them.
+CREATE VIEW [PV_View_HotWeldInformation] AS
+SELECT h.HotId, w.WeldingId, w.WeldingCode AS JOT_JointNo, h.RepairFalg, h.RepairNum, h.AgainId, h.TrustType,
+	(SELECT COUNT(*) FROM PV_CH_HotProessTrustItem t WHERE t.HotId = h.HotId) AS IsHotProessTrust,
+	w.ProjectId, w.WeldingCode, w.DReportID, w.TextureMaterial1, w.TextureMaterial2, w.WeldLength, w.WeldUnit, w.GrooveType, w.Thickness,
+	w.HeatTreatmentType, w.UnitId, w.JointDesc, w.Negative, w.RepairMark, w.WmeId, w.BackingWelderId, w.CoverWelderId, w.Confirmation,
+	w.QualifiedStatus, w.QualifiedDate, w.QualifiedClerkId,
+	(SELECT GROUP_CONCAT(DISTINCT wd.WED_Code ORDER BY wd.WED_Code) FROM HJGL_BS_Welder wd
+		WHERE FIND_IN_SET(wd.WED_ID, CONCAT_WS(',', w.BackingWelderId, w.CoverWelderId))) AS WED_Code,
+	CONCAT_WS('/', s1.STE_Code, s2.STE_Code) AS STE_Code, s1.HardQuaStandard
+FROM (SELECT WeldingId AS HotId, WeldingId, CAST(NULL AS CHAR(6)) AS RepairFalg, CAST(NULL AS INT) AS RepairNum, CAST(NULL AS CHAR(50)) AS AgainId, CAST(NULL AS INT) AS TrustType
+		FROM PV_WeldInformation WHERE IsProess = 1
+	UNION ALL SELECT AgainId, WeldingId, CONCAT('R', RepairNum), RepairNum, AgainId, TrustType FROM PV_CH_AgainHotInfo) h
+JOIN PV_WeldInformation w ON w.WeldingId = h.WeldingId
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = w.TextureMaterial1
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = w.TextureMaterial2;
+
+-- Heat treatment trust items of pressure vessels, with their weld (or again-treatment), weld report, result and hardness trust.
+CREATE VIEW [PV_View_CH_HotProessTrustItem] AS
+SELECT
+	ti.[HotProessTrustItemId] AS [HotProessTrustItemId],
+	ti.HotProessTrustId AS [HotProessTrustId],
+	ti.[HotId] AS [HotId],
+	hw.[WeldingId] AS [WeldingId],
+	hw.[RepairNum] AS [RepairNum],
+	hw.[RepairFalg] AS [RepairFalg],
+	hw.[AgainId] AS [AgainId],
+	ti.TrustType AS [TrustType],
+	ti.[TrustDate] AS [TrustDate],
+	hw.[WeldingCode] AS [WeldingCode],
+	hw.[JOT_JointNo] AS [JOT_JointNo],
+	hw.[HeatTreatmentType] AS [HeatTreatmentType],
+	hw.[DReportID] AS [DReportID],
+	wr.[ReportDate] AS [ReportDate],
+	ti.Remark AS [Remark],
+	ti.[TrustItemID] AS [TrustItemID],
+	ti.[HardTestResultId] AS [HardTestResultId],
+	ti.[HardRepairMark] AS [HardRepairMark],
+	(SELECT MIN(h.HardProessTrustId) FROM PV_HardProessItem h WHERE h.HotProessTrustItemId = ti.HotProessTrustItemId) AS [HardProessTrustId],
+	hr.[HotProessResultId] AS [HotProessResultId],
+	hr.[IsOK] AS [IsOK],
+	hr.[IsNeedHardTest] AS [IsNeedHardTest],
+	hr.[CompleteDate] AS [CompleteDate],
+	ti.ProessTypes AS [ProessTypes],
+	hw.[JointDesc] AS [JointDesc],
+	ti.ProjectId AS [ProjectId],
+	m.[WME_Code] AS [WME_Code],
+	hw.[WED_Code] AS [WED_Code],
+	hw.[STE_Code] AS [STE_Code]
+FROM PV_CH_HotProessTrustItem ti
+JOIN PV_View_HotWeldInformation hw ON hw.HotId = ti.HotId
+LEFT JOIN PV_BO_WeldReportMain wr ON wr.DReportID = hw.DReportID
+LEFT JOIN PV_CH_HotProessResult hr ON hr.HotProessTrustItemId = ti.HotProessTrustItemId
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = hw.WmeId;
+
+-- Heat treatment results of pressure vessels, with their weld and the hardness result of the same trust item.
+CREATE VIEW [PV_View_CH_HotResultItem] AS
+SELECT
+	hr.[HotProessResultId] AS [HotProessResultId],
+	dr.[HardProessResultId] AS [HardProessResultId],
+	hr.HotProessTrustId AS [HotProessTrustId],
+	hr.ProessTypes AS [ProessTypes],
+	hr.ProjectId AS [ProjectId],
+	hr.HotId AS [HotId],
+	hw.[WeldingCode] AS [WeldingCode],
+	hw.[JointDesc] AS [JointDesc],
+	hw.[RepairFalg] AS [RepairFalg],
+	hw.[RepairNum] AS [RepairNum],
+	hw.[AgainId] AS [AgainId],
+	hw.[TrustType] AS [TrustType],
+	hw.[STE_Code] AS [STE_Code],
+	dr.IsOK AS [HardIsOk],
+	dr.ResultDate AS [HardResultDate],
+	hr.IsOK AS [HotIsOK],
+	hr.ResultDate AS [HotResultDate]
+FROM PV_CH_HotProessResult hr
+LEFT JOIN PV_View_HotWeldInformation hw ON hw.HotId = hr.HotId
+LEFT JOIN PV_CH_HardProessResult dr ON dr.HotProessTrustItemId = hr.HotProessTrustItemId;
+
+-- Heat-treated items of pressure vessels whose result needs a hardness test, with their hardness trust item when there is one.
+CREATE VIEW [PV_View_CH_HardProessTrustItem] AS
+SELECT
+	h.[HardProessItemId] AS [HardProessItemId],
+	h.HardProessTrustId AS [HardProessTrustId],
+	ti.HotProessTrustId AS [HotProessTrustId],
+	ti.ProessTypes AS [ProessTypes],
+	ti.HotProessTrustItemId AS [HotProessTrustItemId],
+	ti.ProjectId AS [ProjectId],
+	ti.HotId AS [HotId],
+	hw.WeldingCode AS [WeldingCode],
+	hw.[JointDesc] AS [JointDesc],
+	hw.[RepairFalg] AS [RepairFalg],
+	hw.[RepairNum] AS [RepairNum],
+	hw.[AgainId] AS [AgainId],
+	ti.TrustType AS [TrustType],
+	hw.[STE_Code] AS [STE_Code],
+	h.Remark AS [Remark],
+	h.[IsPrint] AS [IsPrint],
+	h.[PrintDate] AS [PrintDate],
+	h.TrustDate AS [TrustDate],
+	ti.TrustDate AS [HotTrustDate],
+	hr.[IsNeedHardTest] AS [IsNeedHardTest],
+	hr.[CompleteDate] AS [CompleteDate],
+	hw.[HardQuaStandard] AS [HardQuaStandard]
+FROM PV_CH_HotProessTrustItem ti
+JOIN PV_CH_HotProessResult hr ON hr.HotProessTrustItemId = ti.HotProessTrustItemId AND hr.IsNeedHardTest = 1
+LEFT JOIN PV_HardProessItem h ON h.HotProessTrustItemId = ti.HotProessTrustItemId
+LEFT JOIN PV_View_HotWeldInformation hw ON hw.HotId = ti.HotId;
+
+-- Hardness results of pressure vessels with their weld.
+CREATE VIEW [PV_View_CH_HardResultItem] AS
+SELECT
+	dr.[HardProessResultId] AS [HardProessResultId],
+	dr.[HardProessItemId] AS [HardProessItemId],
+	dr.HotProessTrustId AS [HotProessTrustId],
+	dr.[HotProessTrustItemId] AS [HotProessTrustItemId],
+	dr.ProjectId AS [ProjectId],
+	dr.HotId AS [HotId],
+	hw.WeldingCode AS [WeldingCode],
+	hw.[JointDesc] AS [JointDesc],
+	hw.[RepairFalg] AS [RepairFalg],
+	hw.[RepairNum] AS [RepairNum],
+	hw.[AgainId] AS [AgainId],
+	hw.[TrustType] AS [TrustType],
+	hw.[STE_Code] AS [STE_Code],
+	dr.[IsOK] AS [IsOK],
+	IFNULL(dr.IsOK1, 0) AS [IsOK1],
+	IFNULL(dr.IsOK2, 0) AS [IsOK2],
+	IFNULL(dr.IsOK3, 0) AS [IsOK3],
+	dr.[ResultDate] AS [ResultDate],
+	dr.Remark AS [Remark]
+FROM PV_CH_HardProessResult dr
+LEFT JOIN PV_HardProessItem h ON h.HardProessItemId = dr.HardProessItemId
+LEFT JOIN PV_View_HotWeldInformation hw ON hw.HotId = dr.HotId;
+
+-- One row for each welder of a pressure vessel weld, backing or cover.
+CREATE VIEW [PV_View_PV_WeldWelder] AS
+SELECT UUID() AS Id, wd.WED_ID AS Welder, w.WeldingId, w.ProjectId, w.TextureMaterial1, w.TextureMaterial2, w.DReportID, w.RT_FilmNum,
+	w.RT1_RepairFilm, w.RT2_RepairFilm, w.RT2_RepairFilmNum, w.RT3_RepairFilm, w.RT3_RepairFilmNum
+FROM PV_WeldInformation w
+JOIN HJGL_BS_Welder wd ON FIND_IN_SET(wd.WED_ID, CONCAT_WS(',', w.BackingWelderId, w.CoverWelderId));
