@@ -4386,3 +4386,485 @@ SELECT UUID() AS Id, wd.WED_ID AS Welder, w.WeldingId, w.ProjectId, w.TextureMat
 	w.RT1_RepairFilm, w.RT2_RepairFilm, w.RT2_RepairFilmNum, w.RT3_RepairFilm, w.RT3_RepairFilmNum
 FROM PV_WeldInformation w
 JOIN HJGL_BS_Welder wd ON FIND_IN_SET(wd.WED_ID, CONCAT_WS(',', w.BackingWelderId, w.CoverWelderId));
+
+-- Joints of inspection batches.
+CREATE VIEW [HJGL_View_BatchDetail] AS
+SELECT
+	d.[BatchDetailId] AS [BatchDetailId],
+	d.[BatchId] AS [BatchId],
+	d.[JOT_ID] AS [JOT_ID],
+	d.[NDT] AS [NDT],
+	d.[PointType] AS [PointType],
+	d.[PointDate] AS [PointDate],
+	j.[JOT_JointNo] AS [JOT_JointNO],
+	j.[JOT_JointAttribute] AS [JOT_JointAttribute]
+FROM HJGL_BO_BatchDetail d
+LEFT JOIN HJGL_PW_JointInfo j ON j.JOT_ID = d.JOT_ID;
+
+-- Batch details with their batch and pipeline, for the batch tree.
+CREATE VIEW [HJGL_View_BatchTree] AS
+SELECT
+	d.[BatchDetailId] AS [BatchDetailId],
+	d.[BatchId] AS [BatchId],
+	d.[NDT] AS [NDT],
+	b.ProjectId AS [ProjectId],
+	b.[BatchCode] AS [BatchCode],
+	d.ReportFeedback AS [ReportFeedback],
+	i.[ISO_IsoNo] AS [Iso_IsoNo],
+	d.[ISO_ID] AS [ISO_ID]
+FROM HJGL_BO_BatchDetail d
+JOIN HJGL_BO_Batch b ON b.BatchId = d.BatchId
+LEFT JOIN HJGL_PW_JointInfo j ON j.JOT_ID = d.JOT_ID
+LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = d.ISO_ID;
+
+-- Joints of inspection batches with their names, trust, and what heat treatment and hardness testing have recorded for them.
+CREATE VIEW [HJGL_View_InspectionBatch] AS
+SELECT
+	d.[BatchDetailId] AS [BatchDetailId],
+	ti.CH_TrustItemID AS [CH_TrustItemID],
+	b.ProjectId AS [ProjectId],
+	p.[ProjectCode] AS [ProjectCode],
+	p.[ProjectName] AS [ProjectName],
+	nr.[NDTR_Name] AS [NDTR_Name],
+	CONCAT_WS('/', s1.STE_Code, s2.STE_Code) AS [STE_Code],
+	CONCAT_WS('-', a.WorkAreaCode, i.ISO_IsoNo) AS [ISO_Code],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	j.[JOT_Dia] AS [JOT_Dia],
+	j.[JOT_Sch] AS [JOT_Sch],
+	CONCAT_WS('/', cw.WED_Code, fw.WED_Code) AS [WED_Code],
+	wr.[JOT_WeldDate] AS [JOT_WeldDate],
+	j.[JOT_Location] AS [JOT_Location],
+	m.[WME_Code] AS [WME_Code],
+	CONCAT_WS('/', wm.WMT_MatCode, hs.WMT_MatCode) AS [WMT_MatName],
+	d.[PointType] AS [PointType],
+	(SELECT MIN(n.NDT_Code) FROM HJGL_BS_NDTType n WHERE FIND_IN_SET(n.NDT_ID, d.NDT)) AS [NDT_Code],
+	t.[CH_NDTMethod] AS [CH_NDTMethod],
+	CASE WHEN ti.CH_TrustItemID IS NULL THEN '未委托' ELSE '已委托' END AS [TrustState],
+	d.[ConfirmDate] AS [ConfirmDate],
+	t.[CH_TrustDate] AS [CH_TrustDate],
+	d.[VICheckDate] AS [VICheckDate],
+	CASE WHEN d.IsVI = 1 THEN '是' ELSE '否' END AS [IsVI],
+	b.[BatchCode] AS [BatchCode],
+	j.[WeldL] AS [WeldL],
+	d.[BatchId] AS [BatchId],
+	CASE WHEN EXISTS (SELECT 1 FROM HJGL_CH_HotProessResult x WHERE x.JOT_ID = d.JOT_ID) THEN '是' ELSE '否' END AS [IsHotProessResult],
+	CASE WHEN EXISTS (SELECT 1 FROM HJGL_CH_HardTestResult x WHERE x.JOT_ID = d.JOT_ID) THEN '是' ELSE '否' END AS [IsHardTestResult],
+	d.[Checker] AS [Checker],
+	j.[ProessTypes] AS [ProessTypes],
+	CASE WHEN EXISTS (SELECT 1 FROM HJGL_CH_HotProessTrustItem x WHERE x.JOT_ID = d.JOT_ID) THEN '是' ELSE '否' END AS [IsHotProessTrustItem],
+	(SELECT MIN(x.RecordChartNo) FROM HJGL_HotProessItem x WHERE x.JOT_ID = d.JOT_ID) AS [RecordChartNo],
+	CASE WHEN j.IS_Proess = '1' THEN '是' ELSE '否' END AS [IsHotHard],
+	(SELECT MIN(r.HotHardCode) FROM HJGL_CH_HardTestReportItem x JOIN HJGL_CH_HardTestReport r ON r.HardTestReportId = x.HardTestReportId WHERE x.JOT_ID = d.JOT_ID) AS [HotHardCode],
+	ri.ISO_IsoNo AS [RepairIsoNo],
+	rj.JOT_JointNo AS [RepairJointNo],
+	CASE WHEN EXISTS (SELECT 1 FROM HJGL_CH_TrustItem x WHERE x.BatchDetailId = d.BatchDetailId AND x.CH_CheckResult IS NOT NULL) THEN '1' ELSE '0' END AS [CHT_CheckCode],
+	j.[PressureTestPackageNo] AS [PressureTestPackageNo]
+FROM HJGL_BO_BatchDetail d
+JOIN HJGL_BO_Batch b ON b.BatchId = d.BatchId
+LEFT JOIN HJGL_PW_JointInfo j ON j.JOT_ID = d.JOT_ID
+LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = d.ISO_ID
+LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+LEFT JOIN Base_Project p ON p.ProjectId = b.ProjectId
+LEFT JOIN HJGL_BS_NDTRate nr ON nr.NDTR_ID = b.NDTR_ID
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = j.STE_ID2
+LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder
+LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = j.JOT_FloorWelder
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = j.WME_ID
+LEFT JOIN HJGL_PW_JointInfo rj ON rj.JOT_ID = d.ToRepairId
+LEFT JOIN HJGL_PW_IsoInfo ri ON ri.ISO_ID = rj.ISO_ID
+LEFT JOIN HJGL_BO_WeldReportMain wr ON wr.DReportID = j.DReportID
+LEFT JOIN HJGL_BS_WeldMaterial wm ON wm.WMT_ID = j.JOT_WeldMat
+LEFT JOIN HJGL_BS_WeldMaterial hs ON hs.WMT_ID = j.JOT_WeldSilk
+LEFT JOIN HJGL_CH_TrustItem ti ON ti.CH_TrustItemID = (SELECT MIN(x.CH_TrustItemID) FROM HJGL_CH_TrustItem x WHERE x.BatchDetailId = d.BatchDetailId)
+LEFT JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID;
+
+-- Welded joints with the trust items that send them to inspection, if any.
+CREATE VIEW [HJGL_View_CH_TrustItem] AS
+SELECT
+	ti.[CH_TrustItemID] AS [CH_TrustItemID],
+	ti.[CH_TrustID] AS [CH_TrustID],
+	j.[JOT_ID] AS [JOT_ID],
+	i.[BAW_ID] AS [BAW_ID],
+	j.InstallationId AS [InstallationId],
+	pi.[InstallationName] AS [InstallationName],
+	t.[CH_TrustType] AS [CH_TrustType],
+	t.[CH_TrustDate] AS [CH_TrustDate],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	ti.CH_Remark AS [CH_Remark],
+	j.[JOT_Dia] AS [JOT_Dia],
+	j.[JOT_Sch] AS [JOT_Sch],
+	j.[WLO_Code] AS [WLO_Code],
+	m.[WME_Name] AS [WME_Name],
+	j.ProjectId AS [ProjectId],
+	j.[WME_ID] AS [WME_ID],
+	j.[JOT_JointStatus] AS [JOT_JointStatus]
+FROM HJGL_PW_JointInfo j
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN HJGL_CH_TrustItem ti ON ti.JOT_ID = j.JOT_ID
+LEFT JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID
+LEFT JOIN Project_Installation pi ON pi.InstallationId = j.InstallationId
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = j.WME_ID
+WHERE j.DReportID IS NOT NULL;
+
+-- Inspection trust items with the pipeline class, service, steel and joint-type group they are counted under, and the system type of their NDT method.
+CREATE VIEW [HJGL_View_CheckResult] AS
+SELECT
+	ti.[CH_TrustItemID] AS [CH_TrustItemID],
+	t.ProjectId AS [ProjectId],
+	t.BatchId AS [BatchId],
+	i.ISC_ID AS [ISC_ID],
+	i.SER_ID AS [SER_ID],
+	j.STE_ID AS [STE_ID],
+	jt.[JOTY_Group] AS [JOTY_Group],
+	ti.[States] AS [States],
+	n.[SysType] AS [SysType],
+	ti.JOT_ID AS [JOT_ID],
+	j.[JOT_Dia] AS [JOT_Dia]
+FROM HJGL_CH_TrustItem ti
+JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID
+LEFT JOIN HJGL_PW_JointInfo j ON j.JOT_ID = ti.JOT_ID
+LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN HJGL_BS_JointType jt ON jt.JOTY_ID = j.JOTY_ID
+LEFT JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod;
+
+-- Batch details with, for each of RT, UT, MT and PT, the code of the testing report of their batch and pipeline and the state of their trust item.
+CREATE VIEW [HJGL_View_CheckResultSummary] AS
+SELECT
+	d.[BatchDetailId] AS [BatchDetailId],
+	b.ProjectId AS [ProjectId],
+	b.[BatchCode] AS [BatchCode],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	j.[Sort1] AS [Sort1],
+	j.[Sort2] AS [Sort2],
+	j.[Sort3] AS [Sort3],
+	j.[Sort4] AS [Sort4],
+	j.[Sort5] AS [Sort5],
+	d.ISO_ID AS [ISO_ID],
+	j.[JOT_JointDesc] AS [JOT_JointDesc],
+	d.BatchId AS [BatchId],
+	d.NDT AS [NDT],
+	IFNULL(CONCAT_WS('/', cw.WED_Code, fw.WED_Code), '') AS [WED_Code],
+	i.ISC_ID AS [ISC_ID],
+	i.SER_ID AS [SER_ID],
+	j.STE_ID AS [STE_ID],
+	jt.[JOTY_Group] AS [JOTY_Group],
+	j.[JOT_Dia] AS [JOT_Dia],
+	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'RT') AS [RTReport],
+	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'RT') AS [RT],
+	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'UT') AS [UTReport],
+	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'UT') AS [UT],
+	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'MT') AS [MTReport],
+	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'MT') AS [MT],
+	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'PT') AS [PTReport],
+	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'PT') AS [PT]
+FROM HJGL_BO_BatchDetail d
+JOIN HJGL_BO_Batch b ON b.BatchId = d.BatchId
+LEFT JOIN HJGL_PW_JointInfo j ON j.JOT_ID = d.JOT_ID
+LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = d.ISO_ID
+LEFT JOIN HJGL_BS_JointType jt ON jt.JOTY_ID = j.JOTY_ID
+LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder
+LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = j.JOT_FloorWelder;
+
+-- Batch details with their pipeline, joint, welders and the grouping they are counted under.
+CREATE VIEW [HJGL_View_CheckResultSummary1] AS
+SELECT
+	d.[BatchDetailId] AS [BatchDetailId],
+	b.ProjectId AS [ProjectId],
+	b.[BatchCode] AS [BatchCode],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	j.[Sort1] AS [Sort1],
+	j.[Sort2] AS [Sort2],
+	j.[Sort3] AS [Sort3],
+	j.[Sort4] AS [Sort4],
+	j.[Sort5] AS [Sort5],
+	d.ISO_ID AS [ISO_ID],
+	j.[JOT_JointDesc] AS [JOT_JointDesc],
+	d.BatchId AS [BatchId],
+	d.NDT AS [NDT],
+	IFNULL(CONCAT_WS('/', cw.WED_Code, fw.WED_Code), '') AS [WED_Code],
+	i.ISC_ID AS [ISC_ID],
+	i.SER_ID AS [SER_ID],
+	j.STE_ID AS [STE_ID],
+	jt.[JOTY_Group] AS [JOTY_Group],
+	j.[JOT_Dia] AS [JOT_Dia]
+FROM HJGL_BO_BatchDetail d
+JOIN HJGL_BO_Batch b ON b.BatchId = d.BatchId
+LEFT JOIN HJGL_PW_JointInfo j ON j.JOT_ID = d.JOT_ID
+LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = d.ISO_ID
+LEFT JOIN HJGL_BS_JointType jt ON jt.JOTY_ID = j.JOTY_ID
+LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder
+LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = j.JOT_FloorWelder;
+
+-- Pipelines that have joints in inspection batches, each once, for the check result tree.
+CREATE VIEW [View_CheckResultsSummaryTree] AS
+SELECT DISTINCT i.ProjectId, i.ISO_ID AS PipeId, CONCAT_WS('-', a.WorkAreaCode, i.ISO_IsoNo) AS PipeCode
+FROM HJGL_BO_BatchDetail d
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = d.ISO_ID
+LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID;
+
+-- For each pipeline and NDT rate, the joints trusted to each NDT method, by trust type (1, 2, 3), and their totals.
+CREATE VIEW [HJGL_View_TrustNumSummary] AS
+SELECT i.ProjectId, MIN(j.InstallationId) AS InstallationId, CONCAT_WS('-', a.WorkAreaCode, i.ISO_IsoNo) AS PipeCode, i.ISO_IsoNo AS IsoNo, nr.NDTR_Name, i.ISO_ID,
+	SUM(CASE WHEN n.NDT_Code = 'RT' AND t.CH_TrustType = '1' THEN 1 ELSE 0 END) AS Rt1Num,
+	SUM(CASE WHEN n.NDT_Code = 'UT' AND t.CH_TrustType = '1' THEN 1 ELSE 0 END) AS Ut1Num,
+	SUM(CASE WHEN n.NDT_Code = 'MT' AND t.CH_TrustType = '1' THEN 1 ELSE 0 END) AS Mt1Num,
+	SUM(CASE WHEN n.NDT_Code = 'PT' AND t.CH_TrustType = '1' THEN 1 ELSE 0 END) AS Pt1Num,
+	SUM(CASE WHEN n.NDT_Code = 'RT' AND t.CH_TrustType = '1' THEN 1 ELSE 0 END) + SUM(CASE WHEN n.NDT_Code = 'UT' AND t.CH_TrustType = '1' THEN 1 ELSE 0 END) + SUM(CASE WHEN n.NDT_Code = 'MT' AND t.CH_TrustType = '1' THEN 1 ELSE 0 END) + SUM(CASE WHEN n.NDT_Code = 'PT' AND t.CH_TrustType = '1' THEN 1 ELSE 0 END) AS TotalNum1,
+	SUM(CASE WHEN n.NDT_Code = 'MT' AND t.CH_TrustType = '2' THEN 1 ELSE 0 END) AS Mt2Num,
+	SUM(CASE WHEN n.NDT_Code = 'PT' AND t.CH_TrustType = '2' THEN 1 ELSE 0 END) AS Pt2Num,
+	SUM(CASE WHEN n.NDT_Code = 'MT' AND t.CH_TrustType = '2' THEN 1 ELSE 0 END) + SUM(CASE WHEN n.NDT_Code = 'PT' AND t.CH_TrustType = '2' THEN 1 ELSE 0 END) AS TotalNum2,
+	SUM(CASE WHEN n.NDT_Code = 'RT' AND t.CH_TrustType = '3' THEN 1 ELSE 0 END) AS Rt3Num,
+	SUM(CASE WHEN n.NDT_Code = 'UT' AND t.CH_TrustType = '3' THEN 1 ELSE 0 END) AS Ut3Num,
+	SUM(CASE WHEN n.NDT_Code = 'MT' AND t.CH_TrustType = '3' THEN 1 ELSE 0 END) AS Mt3Num,
+	SUM(CASE WHEN n.NDT_Code = 'PT' AND t.CH_TrustType = '3' THEN 1 ELSE 0 END) AS Pt3Num,
+	SUM(CASE WHEN n.NDT_Code = 'RT' AND t.CH_TrustType = '3' THEN 1 ELSE 0 END) + SUM(CASE WHEN n.NDT_Code = 'UT' AND t.CH_TrustType = '3' THEN 1 ELSE 0 END) + SUM(CASE WHEN n.NDT_Code = 'MT' AND t.CH_TrustType = '3' THEN 1 ELSE 0 END) + SUM(CASE WHEN n.NDT_Code = 'PT' AND t.CH_TrustType = '3' THEN 1 ELSE 0 END) AS TotalNum3
+FROM HJGL_CH_TrustItem ti
+JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID
+JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod
+JOIN HJGL_PW_JointInfo j ON j.JOT_ID = ti.JOT_ID
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+LEFT JOIN HJGL_BS_NDTRate nr ON nr.NDTR_ID = j.NDTR_ID
+GROUP BY i.ProjectId, i.ISO_ID, i.ISO_IsoNo, a.WorkAreaCode, nr.NDTR_Name;
+
+-- Pipelines of each batch trusted to RT, for quality rating; IsShow is 1 while a trusted joint has no rating yet.
+CREATE VIEW [HJGL_View_RTQualityRating] AS
+SELECT
+	t.ProjectId AS [ProjectId],
+	t.BatchId AS [BatchId],
+	i.ISO_ID AS [ISO_ID],
+	t.[CH_NDTMethod] AS [CH_NDTMethod],
+	b.[BatchCode] AS [BatchCode],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	p.[ProjectCode] AS [ProjectCode],
+	u.[UnitName] AS [UnitName],
+	MAX(CASE WHEN EXISTS (SELECT 1 FROM HJGL_BO_QualityRating q WHERE q.CH_TrustItemID = ti.CH_TrustItemID) THEN 0 ELSE 1 END) AS [IsShow]
+FROM HJGL_CH_TrustItem ti
+JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID
+JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod
+JOIN HJGL_PW_JointInfo j ON j.JOT_ID = ti.JOT_ID
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN HJGL_BO_Batch b ON b.BatchId = t.BatchId
+LEFT JOIN Base_Project p ON p.ProjectId = t.ProjectId
+LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+WHERE n.NDT_Code = 'RT'
+GROUP BY t.ProjectId, t.BatchId, i.ISO_ID, t.CH_NDTMethod, b.BatchCode, i.ISO_IsoNo, p.ProjectCode, u.UnitName;
+
+-- Pipelines of each batch trusted to a method other than RT, for quality rating; IsShow is 1 while a trusted joint has no rating yet.
+CREATE VIEW [HJGL_View_NoRTQualityRating] AS
+SELECT
+	t.BatchId AS [BatchId],
+	i.ISO_ID AS [ISO_ID],
+	t.[CH_NDTMethod] AS [CH_NDTMethod],
+	n.NDT_Code AS [NDT],
+	b.[BatchCode] AS [BatchCode],
+	u.[UnitName] AS [UnitName],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	p.[ProjectCode] AS [ProjectCode],
+	t.ProjectId AS [ProjectId],
+	MAX(CASE WHEN EXISTS (SELECT 1 FROM HJGL_BO_QualityRating q WHERE q.CH_TrustItemID = ti.CH_TrustItemID) THEN 0 ELSE 1 END) AS [IsShow]
+FROM HJGL_CH_TrustItem ti
+JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID
+JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod
+JOIN HJGL_PW_JointInfo j ON j.JOT_ID = ti.JOT_ID
+JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+LEFT JOIN HJGL_BO_Batch b ON b.BatchId = t.BatchId
+LEFT JOIN Base_Project p ON p.ProjectId = t.ProjectId
+LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+WHERE n.NDT_Code <> 'RT'
+GROUP BY t.ProjectId, t.BatchId, i.ISO_ID, t.CH_NDTMethod, b.BatchCode, i.ISO_IsoNo, p.ProjectCode, u.UnitName, n.NDT_Code;
+
+-- Joints pointed for inspection, to confirm the check: names, NDT methods and whether a check result is in.
+CREATE VIEW [HJGL_View_RayCheckConfirm] AS
+SELECT
+	d.[BatchDetailId] AS [BatchDetailId],
+	p.[ProjectCode] AS [ProjectCode],
+	p.[ProjectName] AS [ProjectName],
+	b.ProjectId AS [ProjectId],
+	d.JOT_ID AS [JOT_ID],
+	nr.[NDTR_Name] AS [NDTR_Name],
+	s1.STE_Code AS [STE_Code],
+	j.[JOT_JointDesc] AS [JOT_JointDesc],
+	j.[JOT_JointAttribute] AS [JOT_JointAttribute],
+	CONCAT_WS('-', a.WorkAreaCode, i.ISO_IsoNo) AS [ISO_Code],
+	d.ISO_ID AS [ISO_ID],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	j.[JOT_Dia] AS [JOT_Dia],
+	j.[JOT_Sch] AS [JOT_Sch],
+	CONCAT_WS('/', cw.WED_Code, fw.WED_Code) AS [WED_Code],
+	j.[JOT_Location] AS [JOT_Location],
+	m.[WME_Code] AS [WME_Code],
+	d.[ToRepairId] AS [ToRepairId],
+	CASE d.PointType WHEN '1' THEN '点口' WHEN '2' THEN '扩透口' ELSE '' END AS [PointTypeStr],
+	d.[PointType] AS [PointType],
+	(SELECT GROUP_CONCAT(n.NDT_Code ORDER BY n.NDT_Code) FROM HJGL_BS_NDTType n WHERE FIND_IN_SET(n.NDT_ID, d.NDT)) AS [NDTCode],
+	d.[ConfirmDate] AS [ConfirmDate],
+	d.[VICheckDate] AS [VICheckDate],
+	CASE WHEN d.IsVI = 1 THEN '是' ELSE '否' END AS [IsVI],
+	b.[BatchCode] AS [BatchCode],
+	d.BatchId AS [BatchId],
+	CASE WHEN EXISTS (SELECT 1 FROM HJGL_CH_TrustItem x WHERE x.BatchDetailId = d.BatchDetailId AND x.CH_CheckResult IS NOT NULL) THEN '1' ELSE '0' END AS [CHT_CheckCode]
+FROM HJGL_BO_BatchDetail d
+JOIN HJGL_BO_Batch b ON b.BatchId = d.BatchId
+LEFT JOIN HJGL_PW_JointInfo j ON j.JOT_ID = d.JOT_ID
+LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = d.ISO_ID
+LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+LEFT JOIN Base_Project p ON p.ProjectId = b.ProjectId
+LEFT JOIN HJGL_BS_NDTRate nr ON nr.NDTR_ID = b.NDTR_ID
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = j.STE_ID2
+LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder
+LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = j.JOT_FloorWelder
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = j.WME_ID
+LEFT JOIN HJGL_PW_JointInfo rj ON rj.JOT_ID = d.ToRepairId
+LEFT JOIN HJGL_PW_IsoInfo ri ON ri.ISO_ID = rj.ISO_ID
+WHERE d.PointDate IS NOT NULL;
+
+-- Trusts that re-check a repair, with the date their record was printed.
+CREATE VIEW [HJGL_View_ReCheckRecordPrint] AS
+SELECT
+	t.[CH_TrustID] AS [CH_TrustID],
+	t.[ProjectId] AS [ProjectId],
+	t.[ReRecord_PrintDate] AS [ReRecord_PrintDate]
+FROM HJGL_CH_Trust t
+WHERE t.RepairItemRecordId IS NOT NULL;
+
+-- Repair records with their project, pipeline, joint, method, steel, welders, batch, and the repair trust that re-checks them.
+CREATE VIEW [HJGL_View_CH_RepairItemRecord] AS
+SELECT
+	r.[RepairItemRecordId] AS [RepairItemRecordId],
+	r.[ProjectId] AS [ProjectId],
+	r.[ISO_ID] AS [ISO_ID],
+	r.[JOT_ID] AS [JOT_ID],
+	r.[FilmNum] AS [FilmNum],
+	r.[TrustItemID] AS [TrustItemID],
+	r.[BatchId] AS [BatchId],
+	r.[RepairMark] AS [RepairMark],
+	r.[DefectNature] AS [DefectNature],
+	r.[IsWeld] AS [IsWeld],
+	r.[JOT_CellWelder] AS [JOT_CellWelder],
+	r.[JOT_FloorWelder] AS [JOT_FloorWelder],
+	r.[WeldDate] AS [WeldDate],
+	r.[ConstructionPerson] AS [ConstructionPerson],
+	r.[ConfirmDate] AS [ConfirmDate],
+	r.FeedbackDate AS [FeedbackDate],
+	r.[NDT_ID] AS [NDT_ID],
+	r.[IsPrint] AS [IsPrint],
+	r.[PrintMan] AS [PrintMan],
+	r.[PrintDate] AS [PrintDate],
+	r.[TrustRemark] AS [TrustRemark],
+	p.[ProjectCode] AS [ProjectCode],
+	i.[ISO_IsoNo] AS [ISO_IsoNo],
+	j.[JOT_JointNo] AS [JOT_JointNo],
+	CASE WHEN r.IsWeld = 1 THEN '是' ELSE '否' END AS [IsWeldStr],
+	m.[WME_Name] AS [WME_Name],
+	s.[STE_Code] AS [STE_Code],
+	CAST(j.JOT_Dia AS DOUBLE) AS [JOT_Dia],
+	j.[JOT_PrepareTemp] AS [JOT_PrepareTemp],
+	cw.WED_Code AS [CellWelderCode],
+	fw.WED_Code AS [FloorWelderCode],
+	b.[BatchCode] AS [BatchCode],
+	ri.[ExtendedNum] AS [ExtendedNum],
+	ri.[CheckPlace] AS [CheckPlace],
+	ri.Remark AS [Remark],
+	ri.[CheckPerson] AS [CheckPerson],
+	rp.[RepairTrustDate] AS [RepairTrustDate],
+	rp.[CH_RepairNo] AS [CH_RepairNo]
+FROM HJGL_CH_RepairItemRecord r
+LEFT JOIN Base_Project p ON p.ProjectId = r.ProjectId
+LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = r.ISO_ID
+LEFT JOIN HJGL_PW_JointInfo j ON j.JOT_ID = r.JOT_ID
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = j.WME_ID
+LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = j.STE_ID
+LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = r.JOT_CellWelder
+LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = r.JOT_FloorWelder
+LEFT JOIN HJGL_BO_Batch b ON b.BatchId = r.BatchId
+LEFT JOIN HJGL_CH_RepairItem ri ON ri.RepairItemRecordId = r.RepairItemRecordId
+LEFT JOIN HJGL_CH_Repair rp ON rp.CH_RepairID = ri.CH_RepairID;
+
+-- Testing reports of pressure vessels with their weld, project equipment, units, test method, steels, weld method and groove type.
+CREATE VIEW [View_TestingReportPrint] AS
+SELECT
+	tr.[TestingReportPrintId] AS [TestingReportPrintId],
+	tr.[WeldingId] AS [WeldingId],
+	tr.[NdtId] AS [NdtId],
+	tr.[EntrustId] AS [EntrustId],
+	tr.[STE_ID] AS [STE_ID],
+	tr.[STE_ID2] AS [STE_ID2],
+	tr.[WME_ID] AS [WME_ID],
+	p.[ProjectName] AS [ProjectName],
+	IFNULL(p.EquipmentName, '') AS [InstallationName],
+	cu.UnitName AS [EntrustUnit],
+	u.UnitName AS [UnitName],
+	tr.[ReportCode] AS [ReportCode],
+	w.[WeldingCode] AS [WeldingCode],
+	tm.[Ndt_TestStandardCode] AS [Ndt_TestStandardCode],
+	tm.[Ndt_Level] AS [Ndt_Level],
+	CONCAT_WS('/', s1.STE_Code, s2.STE_Code) AS [STE_Code],
+	m.[WME_Name] AS [WME_Name],
+	tr.[RT_TechnicalGrade] AS [RT_TechnicalGrade],
+	tr.[UT_TechnicalGrade] AS [UT_TechnicalGrade],
+	IFNULL(tm.Ndt_NdtName, '') AS [Ndt_NdtName],
+	tr.[TestingTime] AS [TestingTime],
+	tr.[RT_DeveloperTemperature] AS [RT_DeveloperTemperature],
+	tr.[RT_DeveloperTime] AS [RT_DeveloperTime],
+	tr.[RT_FilmDensity] AS [RT_FilmDensity],
+	tr.[Specifications] AS [Specifications],
+	tr.[TransilluminationMode] AS [TransilluminationMode],
+	tr.[WireDiameterCode] AS [WireDiameterCode],
+	tr.[FocalLength] AS [FocalLength],
+	tr.[EffectiveLength] AS [EffectiveLength],
+	tr.[TubeVoltage] AS [TubeVoltage],
+	tr.[RT_TubeCurrent] AS [RT_TubeCurrent],
+	tr.[ExposureTime] AS [ExposureTime],
+	CASE WHEN tm.Ndt_NdtCode = 'UT' THEN tr.EquipmentCode END AS [UT_EquipmentCode],
+	tr.EquipmentCode AS [EquipmentCode],
+	e.[FocalSize] AS [FocalSize],
+	tr.[IntensifyingWay] AS [IntensifyingWay],
+	tr.[FilmModel] AS [FilmModel],
+	st.[JST_Name] AS [JST_Name],
+	tr.[UT_CouplingAgent] AS [UT_CouplingAgent],
+	tr.[UT_DetectionSensitivity] AS [UT_DetectionSensitivity],
+	tr.[UT_ProbeType] AS [UT_ProbeType],
+	tr.[UT_StandardTestBlock] AS [UT_StandardTestBlock],
+	tr.[UT_StandardTestBlock2] AS [UT_StandardTestBlock2],
+	tr.[UT_DetectionSurface] AS [UT_DetectionSurface],
+	tr.[UT_SurfaceState] AS [UT_SurfaceState],
+	tr.[UT_SurfaceCompensation] AS [UT_SurfaceCompensation],
+	tr.[UT_ScanningRate] AS [UT_ScanningRate],
+	tr.[HotProessState] AS [HotProessState],
+	tr.[MT_SurfaceState] AS [MT_SurfaceState],
+	tr.[MT_CurrentType] AS [MT_CurrentType],
+	tr.[MT_TestMethod] AS [MT_TestMethod],
+	tr.[PoleSpacing] AS [PoleSpacing],
+	tr.[MT_LiftingPower] AS [MT_LiftingPower],
+	tr.[MT_MagnetizationTime] AS [MT_MagnetizationTime],
+	tr.[MT_MagneticPowderType] AS [MT_MagneticPowderType],
+	tr.[MT_Concentration] AS [MT_Concentration],
+	tr.[MT_ImposingMethod] AS [MT_ImposingMethod],
+	tr.[MT_SensitivityTestBlock] AS [MT_SensitivityTestBlock],
+	tr.[PT_SensitivityTestBlock] AS [PT_SensitivityTestBlock],
+	tr.[PT_OsmoticTemperature] AS [PT_OsmoticTemperature],
+	tr.[PT_ObservationMethod] AS [PT_ObservationMethod],
+	tr.[PT_ImposingMethod] AS [PT_ImposingMethod],
+	tr.[TestBlock] AS [TestBlock],
+	tr.[PT_PermeationTime] AS [PT_PermeationTime],
+	tr.[PT_ImagingTime] AS [PT_ImagingTime],
+	tr.[PT_PenetrantGrade] AS [PT_PenetrantGrade]
+FROM PV_CH_TestingReportPrint tr
+LEFT JOIN PV_WeldInformation w ON w.WeldingId = tr.WeldingId
+LEFT JOIN Base_Project p ON p.ProjectId = tr.ProjectId
+LEFT JOIN Base_Unit cu ON cu.UnitId = tr.ContractUnitId
+LEFT JOIN Base_Unit u ON u.UnitId = w.UnitId
+LEFT JOIN PV_TestMethod tm ON tm.Ndt_Id = tr.NdtId
+LEFT JOIN HJGL_BS_Steel s1 ON s1.STE_ID = tr.STE_ID
+LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = tr.STE_ID2
+LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = tr.WME_ID
+LEFT JOIN HJGL_BS_SlopeType st ON st.JST_ID = w.GrooveType
+LEFT JOIN HJGL_BS_Equipment e ON e.EquipmentCode = tr.EquipmentCode;
