@@ -4868,3 +4868,140 @@ LEFT JOIN HJGL_BS_Steel s2 ON s2.STE_ID = tr.STE_ID2
 LEFT JOIN HJGL_BS_WeldMethod m ON m.WME_ID = tr.WME_ID
 LEFT JOIN HJGL_BS_SlopeType st ON st.JST_ID = w.GrooveType
 LEFT JOIN HJGL_BS_Equipment e ON e.EquipmentCode = tr.EquipmentCode;
+
+-- Report procedures. Each filters by every parameter that is given and ignores one that is null or
+-- empty; a joint is welded once it is in a weld report, on that report's date. Unit and area
+-- numbers are ids (the unit number may list several, separated by commas); unit and work area
+-- codes are codes.
+DELIMITER //
+-- Joints and diameter-inches of each unit and work area, and how many are welded between the dates.
+CREATE PROCEDURE [HJGL_sp_rpt_unit_baw_analyze](IN p_unitNo VARCHAR(400), IN p_areaNo VARCHAR(50), IN p_installationId VARCHAR(50), IN p_steelType VARCHAR(50), IN p_startTime DATETIME, IN p_endTime DATETIME, IN p_projectId VARCHAR(50))
+BEGIN
+	SELECT u.UnitId, u.UnitName, a.WorkAreaId, a.WorkAreaCode,
+		COUNT(*) AS JointNum, SUM(j.JOT_Size) AS TotalDin,
+		SUM(CASE WHEN r.DReportID IS NOT NULL THEN 1 ELSE 0 END) AS FinishedJointNum,
+		SUM(CASE WHEN r.DReportID IS NOT NULL THEN j.JOT_Size END) AS FinishedDin
+	FROM HJGL_PW_JointInfo j
+	JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+	LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+	LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+	LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = j.STE_ID
+	LEFT JOIN HJGL_BO_WeldReportMain r ON r.DReportID = j.DReportID
+		AND (p_startTime IS NULL OR r.JOT_WeldDate >= p_startTime) AND (p_endTime IS NULL OR r.JOT_WeldDate <= p_endTime)
+	WHERE (IFNULL(p_unitNo, '') = '' OR FIND_IN_SET(i.BSU_ID, p_unitNo))
+		AND (IFNULL(p_areaNo, '') = '' OR i.BAW_ID = p_areaNo)
+		AND (IFNULL(p_installationId, '') = '' OR j.InstallationId = p_installationId)
+		AND (IFNULL(p_steelType, '') = '' OR s.STE_SteelType = p_steelType)
+		AND (IFNULL(p_projectId, '') = '' OR j.ProjectId = p_projectId)
+	GROUP BY u.UnitId, u.UnitName, a.WorkAreaId, a.WorkAreaCode
+	ORDER BY u.UnitId, u.UnitName, a.WorkAreaId, a.WorkAreaCode;
+END //
+-- Quality of each work area: films shot on joints welded between the dates, films repaired, and the share that passed.
+CREATE PROCEDURE [HJGL_sp_rpt_baw_zlfx](IN p_unitNo VARCHAR(400), IN p_areaNo VARCHAR(50), IN p_installationId VARCHAR(50), IN p_date1 DATETIME, IN p_date2 DATETIME, IN p_steelType VARCHAR(50), IN p_projectId VARCHAR(50))
+BEGIN
+	SELECT a.WorkAreaId, a.WorkAreaCode,
+		SUM(j.RT_FilmNum) AS FilmNum, SUM(j.RT1_RepairFilmNum) AS RepairFilmNum,
+		CASE WHEN SUM(j.RT_FilmNum) > 0 THEN ROUND((SUM(j.RT_FilmNum) - IFNULL(SUM(j.RT1_RepairFilmNum), 0)) * 100 / SUM(j.RT_FilmNum), 2) END AS PassRate
+	FROM HJGL_PW_JointInfo j
+	JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+	LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+	LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+	LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = j.STE_ID
+	LEFT JOIN HJGL_BO_WeldReportMain r ON r.DReportID = j.DReportID
+	WHERE r.DReportID IS NOT NULL
+		AND (p_date1 IS NULL OR r.JOT_WeldDate >= p_date1) AND (p_date2 IS NULL OR r.JOT_WeldDate <= p_date2)
+		AND (IFNULL(p_unitNo, '') = '' OR FIND_IN_SET(i.BSU_ID, p_unitNo))
+		AND (IFNULL(p_areaNo, '') = '' OR i.BAW_ID = p_areaNo)
+		AND (IFNULL(p_installationId, '') = '' OR j.InstallationId = p_installationId)
+		AND (IFNULL(p_steelType, '') = '' OR s.STE_SteelType = p_steelType)
+		AND (IFNULL(p_projectId, '') = '' OR j.ProjectId = p_projectId)
+	GROUP BY a.WorkAreaId, a.WorkAreaCode
+	ORDER BY a.WorkAreaId, a.WorkAreaCode;
+END //
+-- Each welder's joints welded between the dates (as cell or floor welder), their diameter-inches, films, repairs and pass rate.
+CREATE PROCEDURE [HJGL_sp_rpt_welderPerformance](IN p_unitCode VARCHAR(50), IN p_workAreaCode VARCHAR(50), IN p_steel VARCHAR(50), IN p_wloName VARCHAR(50), IN p_date1 DATETIME, IN p_date2 DATETIME, IN p_projectId VARCHAR(50))
+BEGIN
+	SELECT w.WED_ID, w.WED_Code, w.WED_Name,
+		COUNT(*) AS FinishedJointNum, SUM(j.JOT_Size) AS FinishedDin,
+		SUM(j.RT_FilmNum) AS FilmNum, SUM(j.RT1_RepairFilmNum) AS RepairFilmNum,
+		CASE WHEN SUM(j.RT_FilmNum) > 0 THEN ROUND((SUM(j.RT_FilmNum) - IFNULL(SUM(j.RT1_RepairFilmNum), 0)) * 100 / SUM(j.RT_FilmNum), 2) END AS PassRate
+	FROM HJGL_PW_JointInfo j
+	JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+	LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+	LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+	LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = j.STE_ID
+	LEFT JOIN HJGL_BO_WeldReportMain r ON r.DReportID = j.DReportID
+	JOIN HJGL_BS_Welder w ON w.WED_ID IN (j.JOT_CellWelder, j.JOT_FloorWelder)
+	WHERE r.DReportID IS NOT NULL
+		AND (p_date1 IS NULL OR r.JOT_WeldDate >= p_date1) AND (p_date2 IS NULL OR r.JOT_WeldDate <= p_date2)
+		AND (IFNULL(p_unitCode, '') = '' OR u.UnitCode = p_unitCode)
+		AND (IFNULL(p_workAreaCode, '') = '' OR a.WorkAreaCode = p_workAreaCode)
+		AND (IFNULL(p_steel, '') = '' OR j.STE_ID = p_steel)
+		AND (IFNULL(p_wloName, '') = '' OR j.WLO_Code = p_wloName)
+		AND (IFNULL(p_projectId, '') = '' OR j.ProjectId = p_projectId)
+	GROUP BY w.WED_ID, w.WED_Code, w.WED_Name
+	ORDER BY w.WED_ID, w.WED_Code, w.WED_Name;
+END //
+-- Quality of each pipeline: films shot on its welded joints, films repaired, and the share that passed.
+CREATE PROCEDURE [HJGL_sp_rpt_iso_analyze](IN p_unitNo VARCHAR(400), IN p_isoNo VARCHAR(100), IN p_areaNo VARCHAR(50), IN p_steel VARCHAR(50), IN p_projectId VARCHAR(50))
+BEGIN
+	SELECT i.ISO_ID, i.ISO_IsoNo,
+		SUM(j.RT_FilmNum) AS FilmNum, SUM(j.RT1_RepairFilmNum) AS RepairFilmNum,
+		CASE WHEN SUM(j.RT_FilmNum) > 0 THEN ROUND((SUM(j.RT_FilmNum) - IFNULL(SUM(j.RT1_RepairFilmNum), 0)) * 100 / SUM(j.RT_FilmNum), 2) END AS PassRate
+	FROM HJGL_PW_JointInfo j
+	JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+	LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+	LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+	LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = j.STE_ID
+	LEFT JOIN HJGL_BO_WeldReportMain r ON r.DReportID = j.DReportID
+	WHERE r.DReportID IS NOT NULL
+		AND (IFNULL(p_unitNo, '') = '' OR FIND_IN_SET(i.BSU_ID, p_unitNo))
+		AND (IFNULL(p_isoNo, '') = '' OR i.ISO_IsoNo = p_isoNo)
+		AND (IFNULL(p_areaNo, '') = '' OR i.BAW_ID = p_areaNo)
+		AND (IFNULL(p_steel, '') = '' OR j.STE_ID = p_steel)
+		AND (IFNULL(p_projectId, '') = '' OR j.ProjectId = p_projectId)
+	GROUP BY i.ISO_ID, i.ISO_IsoNo
+	ORDER BY i.ISO_ID, i.ISO_IsoNo;
+END //
+-- Progress of each pipeline: its joints and diameter-inches, and how many are welded.
+CREATE PROCEDURE [HJGL_sp_rpt_iso_yzazjd](IN p_unitNo VARCHAR(400), IN p_areaNo VARCHAR(50), IN p_steel VARCHAR(50), IN p_projectId VARCHAR(50))
+BEGIN
+	SELECT i.ISO_ID, i.ISO_IsoNo,
+		COUNT(*) AS JointNum, SUM(j.JOT_Size) AS TotalDin,
+		SUM(CASE WHEN r.DReportID IS NOT NULL THEN 1 ELSE 0 END) AS FinishedJointNum,
+		SUM(CASE WHEN r.DReportID IS NOT NULL THEN j.JOT_Size END) AS FinishedDin
+	FROM HJGL_PW_JointInfo j
+	JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+	LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+	LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+	LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = j.STE_ID
+	LEFT JOIN HJGL_BO_WeldReportMain r ON r.DReportID = j.DReportID
+	WHERE (IFNULL(p_unitNo, '') = '' OR FIND_IN_SET(i.BSU_ID, p_unitNo))
+		AND (IFNULL(p_areaNo, '') = '' OR i.BAW_ID = p_areaNo)
+		AND (IFNULL(p_steel, '') = '' OR j.STE_ID = p_steel)
+		AND (IFNULL(p_projectId, '') = '' OR j.ProjectId = p_projectId)
+	GROUP BY i.ISO_ID, i.ISO_IsoNo
+	ORDER BY i.ISO_ID, i.ISO_IsoNo;
+END //
+-- Joints and diameter-inches of the pipelines of each service (medium), and how many are welded.
+CREATE PROCEDURE [HJGL_sp_rpt_service](IN p_unitCode VARCHAR(50), IN p_workAreaCode VARCHAR(50), IN p_serName VARCHAR(50), IN p_projectId VARCHAR(50))
+BEGIN
+	SELECT sv.SER_ID, sv.SER_Name,
+		COUNT(*) AS JointNum, SUM(j.JOT_Size) AS TotalDin,
+		SUM(CASE WHEN r.DReportID IS NOT NULL THEN 1 ELSE 0 END) AS FinishedJointNum,
+		SUM(CASE WHEN r.DReportID IS NOT NULL THEN j.JOT_Size END) AS FinishedDin
+	FROM HJGL_PW_JointInfo j
+	JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
+	LEFT JOIN Base_Unit u ON u.UnitId = i.BSU_ID
+	LEFT JOIN Project_WorkArea a ON a.WorkAreaId = i.BAW_ID
+	LEFT JOIN HJGL_BS_Steel s ON s.STE_ID = j.STE_ID
+	LEFT JOIN HJGL_BO_WeldReportMain r ON r.DReportID = j.DReportID
+	JOIN HJGL_BS_Service sv ON sv.SER_ID = i.SER_ID
+	WHERE (IFNULL(p_unitCode, '') = '' OR u.UnitCode = p_unitCode)
+		AND (IFNULL(p_workAreaCode, '') = '' OR a.WorkAreaCode = p_workAreaCode)
+		AND (IFNULL(p_serName, '') = '' OR sv.SER_Name = p_serName)
+		AND (IFNULL(p_projectId, '') = '' OR j.ProjectId = p_projectId)
+	GROUP BY sv.SER_ID, sv.SER_Name
+	ORDER BY sv.SER_ID, sv.SER_Name;
+END //
+DELIMITER ;
