@@ -31,6 +31,16 @@ public class MappingTests
 	}
 
 	[Fact]
+	public void Every_class_of_the_model_loads_and_the_carriers_keep_their_defaults()
+	{
+		var types = typeof(SGGLDB).Assembly.GetTypes().Where(t => t.IsClass && t.IsPublic && !t.IsAbstract && t.GetConstructor(System.Type.EmptyTypes) != null).ToList();
+		Assert.All(types, t => Assert.NotNull(System.Activator.CreateInstance(t)));
+		Assert.Contains(typeof(Model.APIItem.BaseTeamgroupItem), types);
+		Assert.Equal(default(System.Web.UI.DataVisualization.Charting.SeriesChartType), new DataSourceChart().ChartType);
+		Assert.Equal(1, new ResponeData().code);
+	}
+
+	[Fact]
 	public void Setting_a_reference_keeps_the_other_side_and_the_key_in_step()
 	{
 		var role = new Sys_Role { RoleId = "R1" };
