@@ -9,6 +9,7 @@ if ! command -v mono >/dev/null || ! command -v mysqld_safe >/dev/null; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-devel mariadb-server >/dev/null
 fi
 if ! mariadb-admin ping >/dev/null 2>&1; then
+  mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
   (mysqld_safe >/dev/null 2>&1 &)
   for _ in $(seq 60); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
