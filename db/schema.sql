@@ -4530,45 +4530,6 @@ LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = j.ISO_ID
 LEFT JOIN HJGL_BS_JointType jt ON jt.JOTY_ID = j.JOTY_ID
 LEFT JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod;
 
--- Batch details with, for each of RT, UT, MT and PT, the code of the testing report of their batch and pipeline and the state of their trust item.
-CREATE VIEW [HJGL_View_CheckResultSummary] AS
-SELECT
-	d.[BatchDetailId] AS [BatchDetailId],
-	b.ProjectId AS [ProjectId],
-	b.[BatchCode] AS [BatchCode],
-	i.[ISO_IsoNo] AS [ISO_IsoNo],
-	j.[JOT_JointNo] AS [JOT_JointNo],
-	j.[Sort1] AS [Sort1],
-	j.[Sort2] AS [Sort2],
-	j.[Sort3] AS [Sort3],
-	j.[Sort4] AS [Sort4],
-	j.[Sort5] AS [Sort5],
-	d.ISO_ID AS [ISO_ID],
-	j.[JOT_JointDesc] AS [JOT_JointDesc],
-	d.BatchId AS [BatchId],
-	d.NDT AS [NDT],
-	IFNULL(CONCAT_WS('/', cw.WED_Code, fw.WED_Code), '') AS [WED_Code],
-	i.ISC_ID AS [ISC_ID],
-	i.SER_ID AS [SER_ID],
-	j.STE_ID AS [STE_ID],
-	jt.[JOTY_Group] AS [JOTY_Group],
-	j.[JOT_Dia] AS [JOT_Dia],
-	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'RT') AS [RTReport],
-	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'RT') AS [RT],
-	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'UT') AS [UTReport],
-	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'UT') AS [UT],
-	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'MT') AS [MTReport],
-	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'MT') AS [MT],
-	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'PT') AS [PTReport],
-	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'PT') AS [PT]
-FROM HJGL_BO_BatchDetail d
-JOIN HJGL_BO_Batch b ON b.BatchId = d.BatchId
-LEFT JOIN HJGL_PW_JointInfo j ON j.JOT_ID = d.JOT_ID
-LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = d.ISO_ID
-LEFT JOIN HJGL_BS_JointType jt ON jt.JOTY_ID = j.JOTY_ID
-LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder
-LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = j.JOT_FloorWelder;
-
 -- Batch details with their pipeline, joint, welders and the grouping they are counted under.
 CREATE VIEW [HJGL_View_CheckResultSummary1] AS
 SELECT
@@ -4599,6 +4560,20 @@ LEFT JOIN HJGL_PW_IsoInfo i ON i.ISO_ID = d.ISO_ID
 LEFT JOIN HJGL_BS_JointType jt ON jt.JOTY_ID = j.JOTY_ID
 LEFT JOIN HJGL_BS_Welder cw ON cw.WED_ID = j.JOT_CellWelder
 LEFT JOIN HJGL_BS_Welder fw ON fw.WED_ID = j.JOT_FloorWelder;
+
+-- HJGL_View_CheckResultSummary1 with, for each of RT, UT, MT and PT, the code of the testing report of
+-- the batch and pipeline and the state of the detail's trust item.
+CREATE VIEW [HJGL_View_CheckResultSummary] AS
+SELECT d.*,
+	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'RT') AS [RTReport],
+	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'RT') AS [RT],
+	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'UT') AS [UTReport],
+	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'UT') AS [UT],
+	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'MT') AS [MTReport],
+	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'MT') AS [MT],
+	(SELECT MIN(r.ReportCode) FROM HJGL_CH_TestingReportPrint r JOIN HJGL_BS_NDTType n ON n.NDT_ID = r.NDT_ID WHERE r.BatchId = d.BatchId AND r.ISO_ID = d.ISO_ID AND n.NDT_Code = 'PT') AS [PTReport],
+	(SELECT MIN(ti.States) FROM HJGL_CH_TrustItem ti JOIN HJGL_CH_Trust t ON t.CH_TrustID = ti.CH_TrustID JOIN HJGL_BS_NDTType n ON n.NDT_ID = t.CH_NDTMethod WHERE ti.BatchDetailId = d.BatchDetailId AND n.NDT_Code = 'PT') AS [PT]
+FROM HJGL_View_CheckResultSummary1 d;
 
 -- Pipelines that have joints in inspection batches, each once, for the check result tree.
 CREATE VIEW [View_CheckResultsSummaryTree] AS
