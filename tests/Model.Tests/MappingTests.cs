@@ -1,4 +1,3 @@
-using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq;
 using Model;
@@ -10,14 +9,11 @@ public class MappingTests
 	public void SGGLDB_maps_every_table_with_its_members_associations_and_reports()
 	{
 		var model = new AttributeMappingSource().GetModel(typeof(SGGLDB));
-		var tableTypes = typeof(SGGLDB).GetProperties()
-			.Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(Table<>))
-			.Select(p => p.PropertyType.GetGenericArguments()[0]).ToList();
-		Assert.Equal(222, tableTypes.Count);
-		foreach (var type in tableTypes)
+		var tables = Rows.Tables(model).ToList();
+		Assert.Equal(222, tables.Count);
+		foreach (var table in tables)
 		{
-			var table = model.GetTable(type);
-			Assert.False(string.IsNullOrEmpty(table.TableName), type.Name);
+			Assert.False(string.IsNullOrEmpty(table.TableName), table.RowType.Name);
 			Assert.NotEmpty(table.RowType.PersistentDataMembers);
 			foreach (var association in table.RowType.Associations)
 			{

@@ -11,7 +11,7 @@ public class RecordTests
 		int tables = 0;
 		using (var db = Rows.Open())
 		{
-			foreach (var table in Rows.Tables(db).Where(t => t.RowType.IdentityMembers.Any() && !t.TableName.ToLower().Contains("view")))
+			foreach (var table in Rows.Tables(db.Mapping).Where(t => t.RowType.IdentityMembers.Any() && !t.TableName.ToLower().Contains("view")))
 			{
 				tables++;
 				var type = table.RowType;
