@@ -344,6 +344,10 @@ namespace Model
 			{
 				if ((this._BzPerson != value))
 				{
+					if (this._Sys_User.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.OnBzPersonChanging(value);
 					this.SendPropertyChanging();
 					this._BzPerson = value;
@@ -973,8 +977,8 @@ namespace Model
 					if ((value != null))
 					{
 						value.HJGL_WeldingProcedure_WeldHotProcessCard.Add(this);
-						// BzPerson has no guard like the other key setters, so it can be changed
-						// while Sys_User is assigned, and the two can then disagree.
+						// Written to the field directly because the BzPerson setter throws once
+						// Sys_User is assigned.
 						this._BzPerson = value.UserId;
 					}
 					else

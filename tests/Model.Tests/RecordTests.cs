@@ -104,6 +104,15 @@ public class RecordTests
 	}
 
 	[Fact]
+	public void A_key_cannot_be_changed_past_its_assigned_reference()
+	{
+		var card = new HJGL_WeldingProcedure_WeldHotProcessCard { Sys_User = new Sys_User { UserId = "KU1" } };
+		Assert.Equal("KU1", card.BzPerson);
+		Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => card.BzPerson = "KU2");
+		Assert.Equal("KU1", card.BzPerson);
+	}
+
+	[Fact]
 	public void An_identity_column_gets_its_value_on_insert()
 	{
 		using (var db = Rows.Open())
